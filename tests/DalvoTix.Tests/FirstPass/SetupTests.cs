@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using DalvoTix.FirstPass;
+using Xunit;
+
+namespace DalvoTix.Tests.FirstPass
+{
+    public class SetupTests : IDisposable
+    {
+        readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "fp-test-" + Guid.NewGuid().ToString("N"))).FullName;
+        readonly string program = typeof(SetupCore).Assembly.Location;
+        readonly byte[] oldExe = File.ReadAllBytes(typeof(SetupTests).Assembly.Location);
+        const string Ini = "[DatabaseAyarlari]\r\nBaglantiCumlesi=Data Source=db.example;Initial Catalog=Med\r\n[GenelAyarlar]\r\nTema=Koyu\r\n";
+
+        public SetupTests()
+        {
+            File.WriteAllBytes(Path.Combine(root, "DalvoTix.exe"), oldExe);
+            File.WriteAllText(Path.Combine(root, "Settings.ini"), Ini);
+        }
+        public void Dispose() { Directory.Delete(root, true); }
+
+        string Payload(RSA signer, string trustText, out string signature, out string trust)
+        {
+            string work = Directory.CreateDirectory(Path.Combine(root, "pkg")).FullName, zip = Path.Combine(work, "payload.zip");
+            using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+            {
+                foreach (var name in new[] { "DalvoTix.exe", "MedGuncelleme.exe", "MedGuncel.exe" }) archive.CreateEntryFromFile(program, name);
+                using (var writer = new StreamWriter(archive.CreateEntry("UpdateTrust.xml").Open())) writer.Write(trustText);
+                using (var writer = new StreamWriter(archive.CreateEntry("Raporlar/Fatura.repx").Open())) writer.Write("rapor");
+            }
+            signature = zip + ".sig"; trust = Path.Combine(work, "trust.xml");
+            using (var sha = SHA256.Create()) File.WriteAllBytes(signature, signer.SignHash(sha.ComputeHash(File.ReadAllBytes(zip)), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
+            File.WriteAllText(trust, trustText);
+            return zip;
+        }
+
+        [Fact]
+        public void ApplyInstallsSignedPayloadAndKeepsSettings()
+        {
+            using (var key = RSA.Create())
+            {
+                string trustText = key.ToXmlString(false), signature, trust;
+                string zip = Payload(key, trustText, out signature, out trust);
+                string backup = SetupCore.InstallWithSettings(root, zip, signature, trust, SetupCore.Hash(Path.Combine(root, "Settings.ini")), null);
+
+                Assert.Equal(File.ReadAllBytes(program), File.ReadAllBytes(Path.Combine(root, "DalvoTix.exe")));
+                Assert.Equal("rapor", File.ReadAllText(Path.Combine(root, "Raporlar", "Fatura.repx")));
+                Assert.Equal(trustText, File.ReadAllText(Path.Combine(root, "UpdateTrust.xml")));
+                Assert.Equal(Ini, File.ReadAllText(Path.Combine(root, "Settings.ini")));
+                using (var archive = ZipFile.OpenRead(backup))
+                using (var saved = new MemoryStream())
+                {
+                    Assert.Equal(new[] { "DalvoTix.exe" }, archive.Entries.Select(e => e.FullName).ToArray());
+                    archive.Entries[0].Open().CopyTo(saved);
+                    Assert.Equal(oldExe, saved.ToArray());
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("signature")]
+        [InlineData("installed trust")]
+        [InlineData("settings changed")]
+        public void ApplyRefusesPayloadThatDoesNotMatch(string fault)
+        {
+            using (var key = RSA.Create())
+            using (var other = RSA.Create())
+            {
+                string signature, trust;
+                string zip = Payload(fault == "signature" ? other : key, key.ToXmlString(false), out signature, out trust);
+                string hash = SetupCore.Hash(Path.Combine(root, "Settings.ini"));
+                if (fault == "installed trust") File.WriteAllText(Path.Combine(root, "UpdateTrust.xml"), other.ToXmlString(false));
+                if (fault == "settings changed") File.AppendAllText(Path.Combine(root, "Settings.ini"), "x=1\r\n");
+
+                Assert.Throws<InvalidOperationException>(() => SetupCore.InstallWithSettings(root, zip, signature, trust, hash, null));
+                Assert.Equal(oldExe, File.ReadAllBytes(Path.Combine(root, "DalvoTix.exe")));
+                Assert.Empty(Directory.GetFiles(root, "firstpass-backup-*"));
+            }
+        }
+
+        [Fact]
+        public void StagedConnectionIsProtectedReadBackAndInstalled()
+        {
+            string settings = Path.Combine(root, "Settings.ini"), hash = SetupCore.Hash(settings);
+            string staged = SetupCore.SaveAuthorizedConnection(root, settings, hash, null, "Data Source=db.example;Initial Catalog=Firma;User ID=firma");
+
+            Assert.Equal(Ini, File.ReadAllText(settings));
+            Assert.StartsWith(hash + "\nDPAPI1:", File.ReadAllText(PendingLegacySettings.StagePath(settings)));
+            string read = staged;
+            Assert.Equal("Data Source=db.example;Initial Catalog=Firma;User ID=firma", SetupCore.ReadUpgradeConnection(root, hash, ref read));
+            Assert.Equal(staged, read);
+
+            string wrong = SetupCore.Hash(Path.Combine(root, "DalvoTix.exe"));
+            Assert.Throws<InvalidOperationException>(() => PendingLegacySettings.Read(settings, wrong, ref read));
+            File.AppendAllText(settings, "x=1\r\n");
+            Assert.Throws<InvalidOperationException>(() => SetupCore.ReadUpgradeConnection(root, hash, ref read));
+        }
+
+        [Fact]
+        public void InstallWithStagedSettingsSwapsInTheProtectedFile()
+        {
+            using (var key = RSA.Create())
+            {
+                string settings = Path.Combine(root, "Settings.ini"), hash = SetupCore.Hash(settings), signature, trust;
+                string staged = SetupCore.SaveAuthorizedConnection(root, settings, hash, null, "Data Source=db.example;Initial Catalog=Firma");
+                string pending = PendingLegacySettings.Read(settings, hash, ref staged);
+                string zip = Payload(key, key.ToXmlString(false), out signature, out trust);
+
+                SetupCore.InstallWithSettings(root, zip, signature, trust, hash, staged);
+
+                Assert.Equal(PendingLegacySettings.Hash(Encoding.UTF8.GetBytes(pending)), SetupCore.Hash(settings));
+                Assert.Contains("Initial Catalog=Firma", PendingLegacySettings.Unprotect(File.ReadAllText(settings)));
+                Assert.False(File.Exists(PendingLegacySettings.StagePath(settings)));
+                Assert.Single(Directory.GetFiles(root, "Settings.ini.legacy-*.bak"));
+            }
+        }
+
+        [Theory]
+        [InlineData("--bogus")]
+        [InlineData("--target")]
+        [InlineData("--target", "a", "b")]
+        [InlineData("--prepare-device", "a", "b", "c", "d")]
+        public void MainRefusesArgumentShapesItDoesNotAccept(params string[] args)
+        {
+            Assert.Equal(2, typeof(SetupCore).Assembly.EntryPoint.Invoke(null, new object[] { args }));
+        }
+    }
+}
