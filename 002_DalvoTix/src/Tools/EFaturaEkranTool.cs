@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using static System.Windows.Forms.DockStyle;
 using static System.Windows.Forms.SizeType;
-using static TalmeNoTasarim;
+using static DalvoTix.Tools.TalmeNoTasarim;
 
 namespace DalvoTix.Tools
 {

@@ -1,6 +1,6 @@
 namespace DalvoTix.Tools;
 using DevExpress.XtraEditors;
-using TalmeNoTasarim;
+using static DalvoTix.Tools.TalmeNoTasarim;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,11 +1,320 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace DalvoTix.Tools
 {
+    /// <summary>
+    /// Açık kurumsal tasarımın ortak parçaları: renkler, yuvarlak köşe, kart ve alan kapları,
+    /// yumuşak düğmeler, simgeler, pencere başlığı ve liste yüzeyi.
+    /// </summary>
+    internal static class TalmeNoTasarim
+    {
+        internal static readonly Color Zemin = Color.FromArgb(244, 247, 251);
+        internal static readonly Color Lacivert = Color.FromArgb(22, 43, 72);
+        internal static readonly Color Mavi = ColorTranslator.FromHtml("#2469B3");
+        private static readonly Color Kenar = ColorTranslator.FromHtml("#D5DFEA"), Soluk = ColorTranslator.FromHtml("#61738B"),
+            AcikMavi = ColorTranslator.FromHtml("#E7F1FF"), Kirmizi = ColorTranslator.FromHtml("#AD4451");
+        // Paylaşılan yazı tipleri hiçbir kontrol tarafından serbest bırakılmaz.
+        private static readonly Font Yazi = new Font("Segoe UI", 9F), KalinYazi = new Font("Segoe UI", 9F, FontStyle.Bold),
+            BaslikYazisi = new Font("Segoe UI", 11F, FontStyle.Bold), ListeBasligi = new Font("Segoe UI", 17F, FontStyle.Bold), SatirYazisi = new Font("Segoe UI", 10F);
+
+        /// <summary>
+        /// Köşeleri yuvarlatılmış dikdörtgen yolu; yarıçap kenarın yarısını aşamaz, sıfır veya daha
+        /// küçük bir ölçüde düz dikdörtgen döner.
+        /// </summary>
+        internal static GraphicsPath Yuvarlak(RectangleF alan, float yaricap)
+        {
+            var yol = new GraphicsPath();
+            float cap = Math.Min(yaricap * 2, Math.Min(alan.Width, alan.Height));
+            if (cap <= 0) { yol.AddRectangle(alan); return yol; }
+            yol.AddArc(alan.X, alan.Y, cap, cap, 180, 90);
+            yol.AddArc(alan.Right - cap, alan.Y, cap, cap, 270, 90);
+            yol.AddArc(alan.Right - cap, alan.Bottom - cap, cap, cap, 0, 90);
+            yol.AddArc(alan.X, alan.Bottom - cap, cap, cap, 90, 90);
+            yol.CloseFigure();
+            return yol;
+        }
+
+        /// <summary>
+        /// Alt kenara yerleşen imza şeridi; yazı tipi etikete aittir.
+        /// </summary>
+        internal static LinkLabel Imza()
+        {
+            var imza = new LinkLabel
+            {
+                Name = "TalmeNoImza", Text = "Developed by TalmeNo • İki Zihin, Tek Sistem", Dock = DockStyle.Bottom, Height = 30,
+                TextAlign = ContentAlignment.MiddleCenter, Font = new Font("Segoe UI", 8.5F), ForeColor = Soluk, BackColor = Zemin,
+                LinkColor = Mavi, ActiveLinkColor = Lacivert, LinkBehavior = LinkBehavior.HoverUnderline, TabStop = false
+            };
+            imza.LinkArea = new LinkArea(imza.Text.IndexOf("TalmeNo", StringComparison.Ordinal), "TalmeNo".Length);
+            imza.LinkClicked += (s, e) => Process.Start(new ProcessStartInfo("https://talmeno.example/") { UseShellExecute = true });
+            return imza;
+        }
+
+        /// <summary>
+        /// Beyaz, ince kenarlı, yuvarlak köşeli kart.
+        /// </summary>
+        internal class Kart : Panel
+        {
+            internal Kart()
+            {
+                DoubleBuffered = true; BackColor = Color.White; Padding = new Padding(14);
+            }
+            protected override void OnPaintBackground(PaintEventArgs e)
+            {
+                Color dis = Parent == null || Parent.BackColor.A < 255 ? Zemin : Parent.BackColor;
+                e.Graphics.Clear(dis);
+                if (Width < 4 || Height < 4) return;
+                e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                using (var yol = Yuvarlak(new RectangleF(0.5F, 0.5F, Width - 2, Height - 2), 12F))
+                using (var dolgu = new SolidBrush(BackColor))
+                using (var cizgi = new Pen(Kenar))
+                {
+                    e.Graphics.FillPath(dolgu, yol);
+                    e.Graphics.DrawPath(cizgi, yol);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Metin düzenleyicisini kenarsız olarak içine alan yuvarlak çerçeve; düzenleyici odaktayken
+        /// çerçeve mavi çizilir.
+        /// </summary>
+        internal class Alan : Panel
+        {
+            internal Alan(TextEdit duzenleyici)
+            {
+                DoubleBuffered = true; BackColor = Color.White; Padding = new Padding(10, 5, 10, 5); TabIndex = duzenleyici.TabIndex;
+                duzenleyici.Parent = this;
+                duzenleyici.Dock = DockStyle.Fill;
+                duzenleyici.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+                duzenleyici.Properties.Appearance.BackColor = Color.White;
+                duzenleyici.GotFocus += (s, e) => Invalidate();
+                duzenleyici.LostFocus += (s, e) => Invalidate();
+                Click += (s, e) => duzenleyici.Focus();
+            }
+            protected override void OnPaintBackground(PaintEventArgs e)
+            {
+                Color dis = Parent == null || Parent.BackColor.A < 255 ? Zemin : Parent.BackColor;
+                e.Graphics.Clear(dis);
+                if (Width < 4 || Height < 4) return;
+                e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                using (var yol = Yuvarlak(new RectangleF(0.5F, 0.5F, Width - 2, Height - 2), 8F))
+                using (var dolgu = new SolidBrush(BackColor))
+                using (var cizgi = new Pen(ContainsFocus ? Mavi : Kenar, ContainsFocus ? 1.5F : 1F))
+                {
+                    e.Graphics.FillPath(dolgu, yol);
+                    e.Graphics.DrawPath(cizgi, yol);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Düğmenin temel görünümü: düz stil, ortak yazı ve birincil/ikincil renkler. Çizimi çağıran
+        /// üstlenir.
+        /// </summary>
+        internal static void Dugme(SimpleButton dugme, bool birincil)
+        {
+            SapphireTheme.SetPrimary(dugme, birincil);
+            dugme.LookAndFeel.UseDefaultLookAndFeel = false;
+            dugme.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            dugme.Appearance.Font = birincil ? KalinYazi : Yazi;
+            dugme.Appearance.BackColor = birincil ? Mavi : Color.White;
+            dugme.Appearance.ForeColor = birincil ? Color.White : Lacivert;
+            dugme.Cursor = Cursors.Hand;
+        }
+
+        /// <summary>
+        /// Yuvarlak köşeli yumuşak düğme. birincil mavi dolguyla, tehlike kırmızıyla çizilir; secili
+        /// verildiğinde true döndüğü sürece düğme seçili (açık mavi) görünür.
+        /// </summary>
+        internal static void YumusakDugme(SimpleButton dugme, bool birincil = false, bool tehlike = false, Func<bool> secili = null)
+        {
+            Dugme(dugme, birincil);
+            bool ustunde = false;
+            dugme.MouseEnter += (s, e) => { ustunde = true; dugme.Invalidate(); };
+            dugme.MouseLeave += (s, e) => { ustunde = false; dugme.Invalidate(); };
+            dugme.GotFocus += (s, e) => dugme.Invalidate();
+            dugme.LostFocus += (s, e) => dugme.Invalidate();
+            // Seçim dışarıdaki bir duruma bağlı olabildiğinden her tıklamadan sonra yeniden okunur.
+            if (secili != null) dugme.Click += (s, e) => dugme.Invalidate();
+            if (dugme is CheckButton onay) onay.CheckedChanged += (s, e) => dugme.Invalidate();
+            dugme.Paint += (s, e) =>
+            {
+                if (dugme.Width < 4 || dugme.Height < 4) return;
+                bool acik = secili != null && secili();
+                Color vurgu = tehlike ? Kirmizi : Mavi;
+                Color dolgu = !dugme.Enabled ? Zemin : birincil ? vurgu : acik ? AcikMavi : ustunde ? Zemin : Color.White;
+                Color cizgi = birincil && dugme.Enabled ? vurgu : acik || dugme.Focused ? vurgu : Kenar;
+                Color yazi = !dugme.Enabled ? Soluk : birincil ? Color.White : tehlike ? Kirmizi : Lacivert;
+                Color dis = dugme.Parent == null || dugme.Parent.BackColor.A < 255 ? Zemin : dugme.Parent.BackColor;
+                e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                e.Graphics.Clear(dis);
+                using (var yol = Yuvarlak(new RectangleF(1, 1, dugme.Width - 3, dugme.Height - 3), 8F))
+                using (var firca = new SolidBrush(dolgu))
+                using (var kalem = new Pen(cizgi, dugme.Focused || acik ? 1.5F : 1F))
+                {
+                    e.Graphics.FillPath(firca, yol);
+                    e.Graphics.DrawPath(kalem, yol);
+                }
+                TextRenderer.DrawText(e.Graphics, dugme.Text, dugme.Appearance.Font, dugme.ClientRectangle, yazi,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            };
+        }
+
+        /// <summary>
+        /// Pencereye marka, ortak zemin ve üstte pencere adını gösteren "TalmeNoPencereBasligi"
+        /// şeridini verir. İkinci çağrı yeni şerit eklemez.
+        /// </summary>
+        internal static void Pencere(Form form)
+        {
+            MarkaTool.Uygula(form);
+            form.BackColor = Zemin;
+            if (form.Controls.Find("TalmeNoPencereBasligi", false).Length != 0) return;
+            var baslik = new Label
+            {
+                Name = "TalmeNoPencereBasligi", Text = form.Text, Dock = DockStyle.Top, Height = 36, Padding = new Padding(16, 0, 16, 0),
+                TextAlign = ContentAlignment.MiddleLeft, Font = BaslikYazisi, ForeColor = Lacivert, BackColor = Zemin, AutoEllipsis = true
+            };
+            EventHandler yaz = (s, e) => baslik.Text = form.Text;
+            form.TextChanged += yaz;
+            baslik.Disposed += (s, e) => form.TextChanged -= yaz;
+            // En son eklenen üst şerit ilk yerleşir, formun diğer kontrolleri altında kalır.
+            form.Controls.Add(baslik);
+        }
+
+        private static readonly string[][] Simgeler =
+        {
+            new[] { "medula", "medical" }, new[] { "reçete", "medical" }, new[] { "üts", "medical" }, new[] { "stok", "stock" },
+            new[] { "depo", "stock" }, new[] { "kvkk", "shield" }, new[] { "yedek", "shield" }, new[] { "kullanıcı", "people" },
+            new[] { "cari", "people" }, new[] { "fatura", "document" }, new[] { "fiş", "document" }, new[] { "kasa", "wallet" },
+            new[] { "ödeme", "payment" }, new[] { "tahsilat", "payment" }, new[] { "senet", "payment" }, new[] { "satış", "sale" },
+            new[] { "rapor", "report" }, new[] { "sms", "message" }, new[] { "mesaj", "message" }, new[] { "sohbet", "message" },
+            new[] { "hakkında", "info" }, new[] { "destek", "support" }, new[] { "ajanda", "clock" }
+        };
+
+        /// <summary>
+        /// Öğenin adı ve başlığından simge türünü seçer; ilk eşleşen anahtar kelime kazanır, hiçbiri
+        /// yoksa "grid" döner.
+        /// </summary>
+        internal static string SimgeTuru(string metin)
+        {
+            string kucuk = (metin ?? "").ToLower(new CultureInfo("tr-TR"));
+            foreach (string[] simge in Simgeler)
+                if (kucuk.Contains(simge[0])) return simge[1];
+            return "grid";
+        }
+
+        /// <summary>
+        /// Yuvarlak bir karo üzerinde modül simgesi; zeminli karo lacivert ve içeriden, diğeri mavi
+        /// ve tam boy çizilir. Görüntüyü çağıran serbest bırakır.
+        /// </summary>
+        internal static Bitmap PremiumSimge(string tur, int boyut, bool zeminli)
+        {
+            var sonuc = new Bitmap(boyut, boyut);
+            int ic = zeminli ? boyut / 8 : 0;
+            using (var g = Graphics.FromImage(sonuc))
+            using (var simge = SapphireDashboardTheme.ModuleIcon(tur, boyut - ic * 2))
+            using (var yol = Yuvarlak(new RectangleF(0, 0, boyut - 1, boyut - 1), boyut / 4F))
+            using (var firca = new SolidBrush(zeminli ? Lacivert : Mavi))
+            {
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                g.FillPath(firca, yol);
+                g.DrawImage(simge, ic, ic, boyut - ic * 2, boyut - ic * 2);
+            }
+            return sonuc;
+        }
+
+        /// <summary>
+        /// Listeyi ortak görünüme getirir: kenarsız, dikey çizgisiz, satır odaklı, en az 34 piksel
+        /// satır. Formun kendi verdiği yazı tipleri korunur; boş alan form zeminini alır.
+        /// </summary>
+        internal static void PremiumListe(Form form, GridControl grid, GridView view)
+        {
+            grid.UseEmbeddedNavigator = false;
+            grid.LookAndFeel.UseDefaultLookAndFeel = false;
+            grid.LookAndFeel.SetSkinStyle(SapphireTheme.SkinName);
+            view.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            view.OptionsView.ShowGroupPanel = false;
+            view.OptionsView.ShowIndicator = false;
+            view.OptionsView.ShowVerticalLines = DevExpress.Utils.DefaultBoolean.False;
+            view.OptionsSelection.EnableAppearanceFocusedCell = false;
+            view.FocusRectStyle = DrawFocusRectStyle.RowFocus;
+            view.RowHeight = Math.Max(view.RowHeight, 34);
+            view.ColumnPanelRowHeight = Math.Max(view.ColumnPanelRowHeight, 38);
+            if (!view.Appearance.Row.Options.UseFont) view.Appearance.Row.Font = SatirYazisi;
+            if (!view.Appearance.HeaderPanel.Options.UseFont) view.Appearance.HeaderPanel.Font = KalinYazi;
+            view.Appearance.HeaderPanel.ForeColor = Lacivert;
+            view.Appearance.Empty.BackColor = form.BackColor.A < 255 ? Zemin : form.BackColor;
+            foreach (var gorunum in new[] { view.Appearance.FocusedRow, view.Appearance.SelectedRow, view.Appearance.HideSelectionRow })
+            {
+                gorunum.BackColor = AcikMavi;
+                gorunum.ForeColor = Lacivert;
+            }
+        }
+
+        /// <summary>
+        /// Formun eski kontrollerini gizleyip başlık, düğme şeridi, arama alanı ("DepoArama"), kart
+        /// içinde liste ve durum satırı ("DepoListeDurumu") kurar. Arama, aramaSutunlari
+        /// (noktalı virgülle ayrılmış alan adları) içinde yazıldıkça süzer. Dönen yüzeye çağıran
+        /// kendi alt şeritlerini ekleyebilir.
+        /// </summary>
+        internal static Panel DepoListeYuzeyi(Form form, string baslik, GridControl grid, GridView view, Control[] gizle, SimpleButton[] dugmeler, string aramaSutunlari)
+        {
+            form.SuspendLayout();
+            foreach (Control eski in gizle)
+                if (eski != grid && !dugmeler.Contains(eski)) eski.Visible = false;
+            form.Text = baslik;
+            form.BackColor = Zemin;
+            var yuzey = new Panel { Name = "DepoListeYuzeyi", Dock = DockStyle.Fill, Padding = new Padding(18, 8, 18, 8), BackColor = Zemin };
+            var ust = new Label { Name = "DepoListeBasligi", Text = baslik, Dock = DockStyle.Top, Height = 44, Font = ListeBasligi, ForeColor = Lacivert, TextAlign = ContentAlignment.MiddleLeft };
+            var seritler = new FlowLayoutPanel { Name = "DepoListeDugmeleri", Dock = DockStyle.Top, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = true, Padding = new Padding(0, 2, 0, 4) };
+            for (int i = 0; i < dugmeler.Length; i++)
+            {
+                SimpleButton dugme = dugmeler[i];
+                dugme.Visible = true;
+                dugme.Dock = DockStyle.None;
+                dugme.Size = new Size(Math.Max(112, TextRenderer.MeasureText(dugme.Text, KalinYazi).Width + 28), 36);
+                dugme.Margin = new Padding(0, 2, 8, 6);
+                YumusakDugme(dugme, i == 0);
+                seritler.Controls.Add(dugme);
+            }
+            var arama = new TextEdit { Name = "DepoArama" };
+            arama.Properties.NullValuePrompt = "Ara… (Ctrl+K)";
+            arama.Properties.NullValuePromptShowForEmptyValue = true;
+            arama.Properties.Appearance.Font = SatirYazisi;
+            view.OptionsFind.FindFilterColumns = aramaSutunlari;
+            arama.EditValueChanged += (s, e) => view.ApplyFindFilter(arama.Text.Trim());
+            var aramaSeridi = new Panel { Dock = DockStyle.Top, Height = 50, Padding = new Padding(0, 0, 0, 10) };
+            aramaSeridi.Controls.Add(new Alan(arama) { Dock = DockStyle.Fill });
+            var durum = new Label { Name = "DepoListeDurumu", Dock = DockStyle.Bottom, Height = 26, ForeColor = Soluk, TextAlign = ContentAlignment.MiddleLeft };
+            var kart = new Kart { Dock = DockStyle.Fill, Padding = new Padding(8) };
+            grid.Parent = kart;
+            grid.Dock = DockStyle.Fill;
+            grid.Visible = true;
+            // Sonra eklenen önce yerleşir: başlık, düğmeler, arama üste; durum alta; kart kalanı doldurur.
+            yuzey.Controls.Add(kart);
+            yuzey.Controls.Add(durum);
+            yuzey.Controls.Add(aramaSeridi);
+            yuzey.Controls.Add(seritler);
+            yuzey.Controls.Add(ust);
+            form.Controls.Add(yuzey);
+            yuzey.BringToFront();
+            PremiumListe(form, grid, view);
+            form.ResumeLayout(true);
+            return yuzey;
+        }
+    }
+
     /// <summary>
     /// Static factory and painting helpers for the dashboard look; the colour properties read
     /// SapphireTheme on every access, so they follow theme changes instead of fixing a colour at
