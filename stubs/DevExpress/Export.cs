@@ -2,7 +2,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -43,9 +42,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             var rows = DisariTablo();
             var html = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"></head><body><table border=\"1\">\n");
             for (int r = 0; r < rows.Length; r++)
-                html.Append("<tr>").Append(string.Concat(rows[r].Select(v => (r == 0 ? "<th>" : "<td>") + WebUtility.HtmlEncode(v) + (r == 0 ? "</th>" : "</td>")))).Append("</tr>\n");
+                html.Append("<tr>").Append(string.Concat(rows[r].Select(v => (r == 0 ? "<th>" : "<td>") + Kacis(v) + (r == 0 ? "</th>" : "</td>")))).Append("</tr>\n");
             File.WriteAllText(filePath, html.Append("</table></body></html>\n").ToString(), new UTF8Encoding(false));
         }
+
+        private static string Kacis(string v) => v.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
 
         public void ExportToPdf(string filePath)
         {
