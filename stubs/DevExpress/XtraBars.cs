@@ -46,14 +46,12 @@ namespace DevExpress.XtraBars
 
     public class BarButtonItem : BarItem
     {
-        public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Caption = caption; }
     }
 
     public class PopupMenu : Component, IDXDropDownControl
     {
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
-        public PopupMenu() { }
         public PopupMenu(BarManager manager) { Manager = manager; }
         public BarManager Manager { get; set; }
         public void AddItem(BarItem item) => menu.Items.Add(item.Oge);

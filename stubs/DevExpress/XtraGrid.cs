@@ -137,19 +137,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowFooter { get; set; }
     }
 
     public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; }
-    public class GridOptionsBehavior { public bool Editable { get; set; } = true; }
     public class GridOptionsPrint { public bool UsePrintStyles { get; set; } = true; }
     public class GridOptionsFind
     {
         public string FindFilterColumns { get; set; } = "*";
-        public bool AlwaysVisible { get; set; }
-        public string FindNullPrompt { get; set; }
-        public bool ShowClearButton { get; set; } = true;
     }
 
     /// <summary>Holds the columns, options and appearances; rows come from the grid's DataSource, narrowed by the find filter.</summary>
@@ -167,7 +161,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
-        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public BorderStyles BorderStyle { get; set; }
@@ -190,14 +183,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var row = GetRow(rowHandle);
             var alan = row == null || column.UnboundType != UnboundColumnType.Bound ? null : alanlar?.Find(column.FieldName, false);
             return alan?.GetValue(row);
-        }
-
-        public object GetRowCellValue(int rowHandle, string fieldName)
-        {
-            var column = Columns[fieldName];
-            if (column != null) return GetRowCellValue(rowHandle, column);
-            var row = GetRow(rowHandle);
-            return row == null ? null : alanlar?.Find(fieldName, false)?.GetValue(row);
         }
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column.DisplayFormat.Format(GetRowCellValue(rowHandle, column));
@@ -254,7 +239,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 tablo.Columns.Clear();
                 foreach (var c in sutunlar)
-                    tablo.Columns.Add(new DataGridViewTextBoxColumn { Tag = c, Name = c.FieldName, HeaderText = c.Caption, MinimumWidth = Math.Max(2, c.MinWidth), Width = Math.Max(Math.Max(2, c.MinWidth), c.Width) });
+                    tablo.Columns.Add(new DataGridViewTextBoxColumn { Tag = c, Name = c.FieldName, HeaderText = c.Caption, Width = Math.Max(2, c.Width) });
             }
             foreach (DataGridViewColumn dc in tablo.Columns) { var c = (GridColumn)dc.Tag; dc.HeaderText = c.Caption; }
             tablo.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -314,18 +299,16 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class GridColumn
     {
         private int visibleIndex = -1;
         private string caption;
-        public GridView View { get; internal set; }
+        internal GridView View { get; set; }
         public string FieldName { get; set; } = "";
         public string Caption { get => caption ?? FieldName; set { caption = value; View?.Goster(); } }
         public int Width { get; set; } = 75;
-        public int MinWidth { get; set; } = 20;
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
