@@ -22,7 +22,7 @@ namespace DalvoTix.Tools
             FlowLayoutPanel actions = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 58, FlowDirection = FlowDirection.RightToLeft };
             // The flow runs right to left, so adding the buttons in reverse makes them appear left
             // to right in argument order.
-            foreach (SimpleButton button in buttons.AsEnumerable().Reverse())
+            foreach (SimpleButton button in buttons.Reverse())
             {
                 button.Visible = true; button.Dock = DockStyle.None; button.Anchor = AnchorStyles.Top | AnchorStyles.Left;
                 button.Size = new Size(150, 38); button.Margin = new Padding(8, 10, 0, 0);
