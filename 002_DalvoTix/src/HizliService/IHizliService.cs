@@ -11,7 +11,7 @@ namespace DalvoTix.HizliService {
         [OperationContract(Action="http://tempuri.org/IHizliService/ControlDocumentXML", ReplyAction="http://tempuri.org/IHizliService/ControlDocumentXMLResponse")]
         System.Threading.Tasks.Task<ResponseMessage> ControlDocumentXMLAsync(ControlDocument controlDocument);
         [OperationContract(Action="http://tempuri.org/IHizliService/SendApplicationResponse", ReplyAction="http://tempuri.org/IHizliService/SendApplicationResponseResponse")]
-        ResponseMessage SendApplicationResponse(SendApplicationResponse sendApplicationResponse1);
+        ResponseMessage SendApplicationResponse([MessageParameter(Name="sendApplicationResponse")] SendApplicationResponse sendApplicationResponse1);
         [OperationContract(Action="http://tempuri.org/IHizliService/SendApplicationResponse", ReplyAction="http://tempuri.org/IHizliService/SendApplicationResponseResponse")]
         System.Threading.Tasks.Task<ResponseMessage> SendApplicationResponseAsync(SendApplicationResponse sendApplicationResponse);
         [OperationContract(Action="http://tempuri.org/IHizliService/SendApplicationResponseXml", ReplyAction="http://tempuri.org/IHizliService/SendApplicationResponseXmlResponse")]
@@ -51,11 +51,11 @@ namespace DalvoTix.HizliService {
         [OperationContract(Action="http://tempuri.org/IHizliService/CancelEArsivInvoice", ReplyAction="http://tempuri.org/IHizliService/CancelEArsivInvoiceResponse")]
         System.Threading.Tasks.Task<ResponseMessage> CancelEArsivInvoiceAsync(string Uuid, string CancelReason);
         [OperationContract(Action="http://tempuri.org/IHizliService/CancelDocument", ReplyAction="http://tempuri.org/IHizliService/CancelDocumentResponse")]
-        ResponseMessage CancelDocument(CancelDocumentInput cancelDocument1);
+        ResponseMessage CancelDocument([MessageParameter(Name="cancelDocument")] CancelDocumentInput cancelDocument1);
         [OperationContract(Action="http://tempuri.org/IHizliService/CancelDocument", ReplyAction="http://tempuri.org/IHizliService/CancelDocumentResponse")]
         System.Threading.Tasks.Task<ResponseMessage> CancelDocumentAsync(CancelDocumentInput cancelDocument);
         [OperationContract(Action="http://tempuri.org/IHizliService/ObjectDocument", ReplyAction="http://tempuri.org/IHizliService/ObjectDocumentResponse")]
-        ResponseMessage ObjectDocument(ObjectDocumentInput objectDocument1);
+        ResponseMessage ObjectDocument([MessageParameter(Name="objectDocument")] ObjectDocumentInput objectDocument1);
         [OperationContract(Action="http://tempuri.org/IHizliService/ObjectDocument", ReplyAction="http://tempuri.org/IHizliService/ObjectDocumentResponse")]
         System.Threading.Tasks.Task<ResponseMessage> ObjectDocumentAsync(ObjectDocumentInput objectDocument);
         [OperationContract(Action="http://tempuri.org/IHizliService/GetGibUserList", ReplyAction="http://tempuri.org/IHizliService/GetGibUserListResponse")]

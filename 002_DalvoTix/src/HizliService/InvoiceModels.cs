@@ -194,7 +194,7 @@ namespace DalvoTix.HizliService {
             PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
     }
-    [DataContract(Name="ResponseMessage", Namespace="http://schemas.datacontract.org/2004/07/HizliWebApp.Services")]
+    [DataContract(Name="ResponseMessage1", Namespace="http://schemas.datacontract.org/2004/07/HizliWebApp.Services")]
     public class ResponseMessage1 {
     }
     [DataContract(Name="ResponseMessageJSON", Namespace="http://schemas.datacontract.org/2004/07/HizliWebApp.Services")]
