@@ -56,7 +56,7 @@ namespace DalvoTix.Tools
                 if (id <= 0) throw new System.InvalidOperationException("Silmek için geçerli bir kayıt seçiniz.");
                 int configured;
                 // Reads the DepoKasa default from settings only when the caller passed none.
-                if (!varsayilanId.HasValue && int.TryParse(SettingsTool.AyarOku(depo ? SettingsTool.Ayarlar.DefaultDepo : SettingsTool.Ayarlar.DefaultKasa), out configured)) varsayilanId = configured;
+                if (!varsayilanId.HasValue && int.TryParse(SettingsTool.AyarOku(depo ? SettingsTool.Ayarlar.SatisAyarlar_VarsayinlanDepo : SettingsTool.Ayarlar.KasaAyarlar_VarsayinlanKasa), out configured)) varsayilanId = configured;
                 // Checked before opening the transaction. An explicit varsayilanId wins over the
                 // stored setting; a setting that does not parse as int means no default is
                 // protected.

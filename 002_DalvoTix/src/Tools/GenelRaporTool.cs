@@ -1,4 +1,3 @@
-using MedKutuphane;
 using DalvoTix.Context;
 using System;
 using System.Collections.Generic;

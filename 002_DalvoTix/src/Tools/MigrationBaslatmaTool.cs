@@ -85,7 +85,7 @@ namespace DalvoTix.Tools
                     if (applied.Contains("202610250100000_Invoice_UnitPrice_Precision") || Convert.ToInt32(_c.ExecuteScalar()) == 1)
                     {
                         RequirePreparedPriceHistory(connection, configuration, applied);
-                        TalmeNo.Deployment.PreparedPriceSchema.RequireReady(connection, null, requireHardening: true, requireLimitReview: true);
+                        TalmeNo.Deployment.PreparedPriceSchema.RequireReady(connection, null, includeView: true, allowServerApproval: true);
                         return;
                     }
                 var migrator = new System.Data.Entity.Migrations.DbMigrator(configuration);

@@ -1,0 +1,6 @@
+namespace DalvoTix.Interface
+{
+    public interface IEntity
+    {
+    }
+}
