@@ -61,6 +61,25 @@ namespace DalvoTix.Tools
         }
 
         /// <summary>
+        /// Kart ve alan kaplarının zemini: dışı üst kontrolün rengiyle silinir, içi yuvarlak köşeli
+        /// dolgu ve kenar çizgisiyle çizilir.
+        /// </summary>
+        private static void Cerceve(Control kontrol, PaintEventArgs e, float yaricap, Color kenar, float kalinlik)
+        {
+            Color dis = kontrol.Parent == null || kontrol.Parent.BackColor.A < 255 ? Zemin : kontrol.Parent.BackColor;
+            e.Graphics.Clear(dis);
+            if (kontrol.Width < 4 || kontrol.Height < 4) return;
+            e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            using (var yol = Yuvarlak(new RectangleF(0.5F, 0.5F, kontrol.Width - 2, kontrol.Height - 2), yaricap))
+            using (var dolgu = new SolidBrush(kontrol.BackColor))
+            using (var cizgi = new Pen(kenar, kalinlik))
+            {
+                e.Graphics.FillPath(dolgu, yol);
+                e.Graphics.DrawPath(cizgi, yol);
+            }
+        }
+
+        /// <summary>
         /// Beyaz, ince kenarlı, yuvarlak köşeli kart.
         /// </summary>
         internal class Kart : Panel
@@ -71,17 +90,7 @@ namespace DalvoTix.Tools
             }
             protected override void OnPaintBackground(PaintEventArgs e)
             {
-                Color dis = Parent == null || Parent.BackColor.A < 255 ? Zemin : Parent.BackColor;
-                e.Graphics.Clear(dis);
-                if (Width < 4 || Height < 4) return;
-                e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                using (var yol = Yuvarlak(new RectangleF(0.5F, 0.5F, Width - 2, Height - 2), 12F))
-                using (var dolgu = new SolidBrush(BackColor))
-                using (var cizgi = new Pen(Kenar))
-                {
-                    e.Graphics.FillPath(dolgu, yol);
-                    e.Graphics.DrawPath(cizgi, yol);
-                }
+                Cerceve(this, e, 12F, Kenar, 1F);
             }
         }
 
@@ -104,17 +113,7 @@ namespace DalvoTix.Tools
             }
             protected override void OnPaintBackground(PaintEventArgs e)
             {
-                Color dis = Parent == null || Parent.BackColor.A < 255 ? Zemin : Parent.BackColor;
-                e.Graphics.Clear(dis);
-                if (Width < 4 || Height < 4) return;
-                e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                using (var yol = Yuvarlak(new RectangleF(0.5F, 0.5F, Width - 2, Height - 2), 8F))
-                using (var dolgu = new SolidBrush(BackColor))
-                using (var cizgi = new Pen(ContainsFocus ? Mavi : Kenar, ContainsFocus ? 1.5F : 1F))
-                {
-                    e.Graphics.FillPath(dolgu, yol);
-                    e.Graphics.DrawPath(cizgi, yol);
-                }
+                Cerceve(this, e, 8F, ContainsFocus ? Mavi : Kenar, ContainsFocus ? 1.5F : 1F);
             }
         }
 
