@@ -3,7 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using MedKutuphane;
 using DalvoTix.Ayarlar;
 using DalvoTix.Bankalar;
 using DalvoTix.E_Fatura;

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using MedKutuphane;
 using MedUpdate;
 using Domain = DalvoTix.Tools;
 

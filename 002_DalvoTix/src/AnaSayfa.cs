@@ -39,7 +39,6 @@ namespace DalvoTix
         static readonly Boolean Windows7Uyumluluk = Environment.OSVersion.Version.Major < 6 || Environment.OSVersion.Version.Major == 6 && Environment.OSVersion.Version.Minor == 1;
         private YillikLisansBilgisi dashboardLisansi;
 
-        private IContainer components;
         private RibbonControl ribbon;
         private BarButtonItem BarStoklar;
         private BarButtonItem BarCariler;

@@ -1,4 +1,3 @@
-using MedKutuphane;
 using DalvoTix.Tools;
 using System;
 using System.Collections.Generic;

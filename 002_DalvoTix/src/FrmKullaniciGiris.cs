@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using MedKutuphane.Manager;
-using MedKutuphane.Tools;
 using DalvoTix.Context;
 using DalvoTix.Tools;
 using System;

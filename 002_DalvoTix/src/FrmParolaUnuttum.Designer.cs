@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using MedKutuphane.Tools;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

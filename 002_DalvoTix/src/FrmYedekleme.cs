@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using MedKutuphane;
 using System;
 using System.Drawing;
 using DalvoTix.Context;

@@ -9,6 +9,18 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum ToolTipAnchor { Default, BottomRight, Cursor, Object }
+
+    public class KeyShortcut
+    {
+        public static readonly KeyShortcut Empty = new KeyShortcut();
+    }
+
+    public class ImageCollectionImageOptions
+    {
+        public Image Image { get; set; }
+    }
 
     public class FormatInfo
     {
@@ -55,6 +67,10 @@ namespace DevExpress.Utils
         public Font Font { get => font ?? DefaultFont; set { font = value; Options.UseFont = value != null; Changed?.Invoke(this, EventArgs.Empty); } }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject
+    {
     }
 
     public struct PointFloat

@@ -44,6 +44,15 @@ namespace DevExpress.XtraBars
         public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
     }
 
+    public class BarStaticItem : BarItem
+    {
+    }
+
+    public class BarItemLink
+    {
+        public BarItem Item { get; internal set; }
+    }
+
     public class BarButtonItem : BarItem
     {
         public BarButtonItem(BarManager manager, string caption) { Caption = caption; }
@@ -102,7 +111,31 @@ namespace DevExpress.XtraBars.Navigation
         public TabPaneButtonAppearances AppearanceButton { get; } = new TabPaneButtonAppearances();
     }
 
-    public class TabNavigationPage : TabPage
+    public class NavigationPageBase : TabPage
+    {
+    }
+
+    public class TabNavigationPage : NavigationPageBase
+    {
+    }
+
+    public class NavigationPage : NavigationPageBase
+    {
+    }
+
+    public class NavigationPane : TabControl
+    {
+    }
+
+    public class NavigationFrame : Panel
+    {
+    }
+
+    public class AccordionControl : Panel
+    {
+    }
+
+    public class AccordionControlElement : Component
     {
     }
 }

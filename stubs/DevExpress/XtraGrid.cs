@@ -73,6 +73,34 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void VeriDegisti();
     }
 
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+    }
+
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+    }
+
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    public class RowObjectEventArgs : EventArgs
+    {
+    }
+
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
     public class RowCellStyleEventArgs : EventArgs
     {
         public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
@@ -290,6 +318,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!a.BackColor.IsEmpty && a.BackColor.A == 255) style.BackColor = a.BackColor;
             if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
         }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
     }
 }
 

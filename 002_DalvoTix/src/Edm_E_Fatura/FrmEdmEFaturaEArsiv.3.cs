@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DalvoTix.EdmService;
-using DalvoTix.Gtip;
 using DalvoTix.Tools;
 using System;
 

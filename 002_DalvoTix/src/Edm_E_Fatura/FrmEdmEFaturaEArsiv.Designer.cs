@@ -1,10 +1,4 @@
-using DalvoTix.DbOperations;
-using DalvoTix.Entityler;
-using DalvoTix.Faturalama.e_arsiv_islemleri;
-using DalvoTix.Kutuphaneler;
-using DalvoTix.Stok;
 using DalvoTix.Tools;
-using DalvoTix.UI;
 using System;
 using System.Net.Http;
 using System.Windows.Forms;

@@ -1,12 +1,8 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using MedKutuphane;
 using DalvoTix.Context;
-using DalvoTix.CustomControl.Entities;
 using DalvoTix.Data_Access;
-using DalvoTix.Edm_E_Fatura.Entities;
-using DalvoTix.Edm_E_Fatura.Tools;
 using DalvoTix.EdmService;
 using DalvoTix.Tablo;
 using DalvoTix.Tools;

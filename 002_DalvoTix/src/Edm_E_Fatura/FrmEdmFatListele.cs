@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using MedKutuphane;
 using DalvoTix.EdmService;
 using DalvoTix.Tools;
 using System;

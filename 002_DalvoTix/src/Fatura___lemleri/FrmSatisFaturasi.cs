@@ -1,16 +1,9 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting.Export.Pdf;
-using MedKutuphane.ncrFiscal_x64;
-using MedPosSanalPos.UI;
-using DalvoTix.Actions;
 using DalvoTix.Context;
 using DalvoTix.Data_Access;
-using DalvoTix.e_Faturalar.API;
-using DalvoTix.Paketler.API;
 using DalvoTix.Stoklar;
 using DalvoTix.Tablo;
-using DalvoTix.UTS_API;
-using DalvoTix.Data;
 using System;
 using System.ComponentModel;
 using System.Data.Entity;
@@ -19,15 +12,11 @@ using System.Net.Http;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using FluentValidation;
-using MedKutuphane.Models;
 using DevExpress.XtraEditors.Repository;
 using RestSharp;
 using Microsoft.Web.WebView2;
-using DalvoTix.Irsaliye_İşlemleri;
 using Newtonsoft.Json;
 using DalvoTix.Tools;
-using static DalvoTix.HizliKasa.FrmHizliPerakendeFatura;
-using static DalvoTix.Tanımlamalar.FrmCariTanıtımı;
 
 namespace DalvoTix.Fatura_İşlemleri
 {

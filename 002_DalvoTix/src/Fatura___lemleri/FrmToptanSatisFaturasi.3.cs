@@ -1,15 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using MedKutuphane.ExtensionMetot;
-using DalvoTix.AnaSayfalar;
 using DalvoTix.Context;
 using DalvoTix.HizliService;
-using DalvoTix.Kullanicilar;
 using DalvoTix.Raporlar;
-using DalvoTix.Raporlar.PersonelPuantaj;
-using DalvoTix.Raporlar.Saglik_Raporlar;
-using DalvoTix.Raporlar.Stok_Raporlar;
 using DalvoTix.Tablo;
 using DalvoTix.Tools;
 using RestSharp;

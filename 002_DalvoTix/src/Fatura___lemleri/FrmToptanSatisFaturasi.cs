@@ -361,10 +361,6 @@ namespace DalvoTix.Fatura_İşlemleri
             TxtOdenmesiGereken.Value = TxtGenelToplam.Value - TxtOdenenTutar.Value;
         }
 
-        private void BirimSecimiHazirla()
-        {
-            birimYukleyici = new Tools.FaturaBirimYukleyici(this, colBirimi, repositoryItemGridLookUpEdit1View, birimBindingSource);
-        }
         private DalvoTix.Tablo.StokHareket StokSec(Stok entity)
         {
             // The stock is re-read through Find, which checks tracked entities before querying.

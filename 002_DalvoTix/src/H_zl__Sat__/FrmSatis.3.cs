@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
-using MedKutuphane;
 using DalvoTix.Context;
-using DalvoTix.Siniflar;
 using DalvoTix.Tablo;
 using DalvoTix.Tools;
 using System;

@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Native;
-using DalvoTix.Asm;
 using DalvoTix.Cariler;
 using DalvoTix.Context;
 using DalvoTix.Data_Access;
 using DalvoTix.Raporlar;
-using DalvoTix.Rapors;
 using DalvoTix.Stoklar;
 using DalvoTix.Tablo;
 using DalvoTix.Tools;

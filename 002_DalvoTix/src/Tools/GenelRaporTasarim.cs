@@ -33,7 +33,7 @@ namespace DalvoTix.Tools
                             // Any export failure, such as a file held open elsewhere, becomes a
                             // warning instead of an exception.
                             try { DosyayaAktar(view, dialog.FileName, format); }
-                            catch (Exception) { MedKutuphane.OrtakMesaj.Uyari("Rapor dışa aktarılamadı. Dosya yolunu ve dosyanın açık olup olmadığını kontrol ediniz.", "Uyarı"); }
+                            catch (Exception) { OrtakMesaj.Uyari("Rapor dışa aktarılamadı. Dosya yolunu ve dosyanın açık olup olmadığını kontrol ediniz.", "Uyarı"); }
                         }
                 };
             }

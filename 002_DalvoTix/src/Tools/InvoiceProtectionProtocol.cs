@@ -416,4 +416,17 @@ AND HAS_PERMS_BY_NAME(@name,'OBJECT','DELETE')=0 AND HAS_PERMS_BY_NAME(@name,'OB
             return new InvalidOperationException("Fatura koruması: " + message + " İşlemi yeniden denemeden önce destek ekibine başvurunuz.");
         }
     }
+
+    /// <summary>The server, database, login and contract that an invoice save is protected against.</summary>
+    internal sealed class InvoiceProtectionOptions
+    {
+        internal bool Enabled;
+        internal string ExpectedServer;
+        internal string ExpectedDatabase;
+        internal string ExpectedLogin;
+        internal Guid ExpectedDatabaseId;
+        internal byte[] ExpectedContractDigest;
+        internal bool AllowLocalTestTransport;
+        internal int ProtocolVersion;
+    }
 }

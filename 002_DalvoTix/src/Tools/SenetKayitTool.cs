@@ -1,4 +1,3 @@
-using MedKutuphane;
 using DalvoTix.Context;
 using DalvoTix.Tablo;
 using System.Linq;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
-using MedKütüphane;
 
 namespace DalvoTix.UyumSoft
 {
