@@ -1,4 +1,4 @@
-// Stands in for DevExpress.Utils, DevExpress.LookAndFeel and DevExpress.Data (not served): appearance and look-and-feel values held for Windows Forms controls.
+// Stands in for DevExpress.Utils, DevExpress.LookAndFeel, DevExpress.Skins and DevExpress.Data (not served): appearance and look-and-feel values held for Windows Forms controls.
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -19,7 +19,8 @@ namespace DevExpress.Utils
 
     public class ImageCollectionImageOptions
     {
-        public Image Image { get; set; }
+        public virtual Image Image { get; set; }
+        public virtual int ImageIndex { get; set; } = -1;
     }
 
     public class FormatInfo
@@ -43,11 +44,15 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
+        public bool UseImage { get; set; }
+        public bool UseImageAlign { get; set; }
+        public bool UseImageList { get; set; }
     }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
     }
 
@@ -56,8 +61,10 @@ namespace DevExpress.Utils
         public static readonly Font DefaultFont = new Font("Tahoma", 8.25F);
         private Color backColor, foreColor;
         private Font font;
+        private Image image;
+        private ContentAlignment imageAlign = ContentAlignment.MiddleCenter;
 
-        /// <summary>Raised when a colour or the font changes, so the owning control can show it.</summary>
+        /// <summary>Raised when a colour, the font or the image changes, so the owning control can show it.</summary>
         public event EventHandler Changed;
 
         // As in DevExpress, setting a value also turns on its Use option.
@@ -65,6 +72,8 @@ namespace DevExpress.Utils
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color BorderColor { get; set; }
         public Font Font { get => font ?? DefaultFont; set { font = value; Options.UseFont = value != null; Changed?.Invoke(this, EventArgs.Empty); } }
+        public Image Image { get => image; set { image = value; Options.UseImage = value != null; Changed?.Invoke(this, EventArgs.Empty); } }
+        public ContentAlignment ImageAlign { get => imageAlign; set { imageAlign = value; Options.UseImageAlign = true; Changed?.Invoke(this, EventArgs.Empty); } }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
     }
@@ -97,6 +106,15 @@ namespace DevExpress.LookAndFeel
             SkinName = skinName;
             Style = LookAndFeelStyle.Skin;
         }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    public static class SkinManager
+    {
+        // Windows Forms draws the window frames itself; there is no skin painter to turn on.
+        public static void EnableFormSkins() { }
     }
 }
 

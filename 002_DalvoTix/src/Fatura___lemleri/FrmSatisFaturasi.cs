@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrinting.Export.Pdf;
 using DalvoTix.Context;
 using DalvoTix.Data_Access;
 using DalvoTix.Stoklar;

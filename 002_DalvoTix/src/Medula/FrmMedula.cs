@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Native;
 using DalvoTix.Cariler;
 using DalvoTix.Context;
 using DalvoTix.Data_Access;
