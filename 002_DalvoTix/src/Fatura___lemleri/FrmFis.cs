@@ -1,7 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Linq;
