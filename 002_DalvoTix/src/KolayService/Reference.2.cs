@@ -267,9 +267,16 @@ namespace DalvoTix.KolayService {
     }
     [XmlType(Namespace="http://invoiceservice.entegrator.com/")]
     public partial class EntResponse {
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=0)] public string explanation { get; set; }
     }
     [XmlType(Namespace="http://invoiceservice.entegrator.com/")]
     public partial class InputDocument {
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=0)] public string documentUUID { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=1)] public string xmlContent { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=2)] public string destinationUrn { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=3)] public string localId { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=4)] public string documentDate { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=5)] public string documentId { get; set; }
     }
     [XmlType(Namespace="http://invoiceservice.entegrator.com/")]
     public partial class PrefixCode {

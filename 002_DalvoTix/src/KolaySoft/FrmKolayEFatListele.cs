@@ -37,8 +37,8 @@ namespace DalvoTix.KolaySoft
             DateBit.DateTime = DateTime.Now;
         }
 
-        public static string username => AyarOku(Ayarlar.EFaturaAyarlar_KolayKullaniciAdi);
-        public static string password => AyarOku(Ayarlar.EFaturaAyarlar_KolaySifre);
+        public static string username => AyarOku(SettingsTool.Ayarlar.EFaturaAyarlar_KolayKullaniciAdi);
+        public static string password => AyarOku(SettingsTool.Ayarlar.EFaturaAyarlar_KolaySifre);
 
         void Listele()
         {

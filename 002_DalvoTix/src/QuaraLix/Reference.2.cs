@@ -360,6 +360,11 @@ namespace DalvoTix.QuaraLix {
     }
     [XmlType(Namespace="http://earchiveinvoiceservice.entegrator.com/")]
     public partial class InputDocument {
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=0)] public string documentUUID { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=1)] public string xmlContent { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=2)] public string localId { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=3)] public string documentDate { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=4)] public string documentId { get; set; }
     }
     [XmlType(Namespace="http://earchiveinvoiceservice.entegrator.com/")]
     public partial class PrefixCode {
@@ -400,6 +405,17 @@ namespace DalvoTix.QuaraLix {
     }
     [XmlType(Namespace="http://earchiveinvoiceservice.entegrator.com/")]
     public partial class UserQueryResponse {
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=0)] public int queryState { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=1)] public string stateExplanation { get; set; }
+        [XmlElement("users", Form=XmlSchemaForm.Unqualified, Order=2)] public GibUser[] users { get; set; }
+    }
+    [XmlType(Namespace="http://earchiveinvoiceservice.entegrator.com/")]
+    public partial class GibUser {
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=0)] public string identifier { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=1)] public string alias { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=2)] public string title { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=3)] public string type { get; set; }
+        [XmlElement(Form=XmlSchemaForm.Unqualified, Order=4)] public string firstCreationTime { get; set; }
     }
     [XmlType(Namespace="http://earchiveinvoiceservice.entegrator.com/")]
     public partial class XsltListResponse {

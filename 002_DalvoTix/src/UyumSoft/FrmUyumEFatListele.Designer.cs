@@ -584,7 +584,7 @@ namespace DalvoTix.UyumSoft
             this.MinimizeBox = false;
             this.Name = "FrmUyumEFatListele";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Medikal Otomasyon - KolaySoft Fatura Listele ve E-Arşiv İptal";
+            this.Text = "Medikal Otomasyon - UyumSoft Fatura Listele ve E-Arşiv İptal";
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.TxtFirmaAdi.Properties)).EndInit();

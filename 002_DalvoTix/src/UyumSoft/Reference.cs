@@ -62,6 +62,7 @@ namespace DalvoTix.UyumSoft {
     }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class FlagResponse : Response {
+        [XmlAttribute] public bool Value { get; set; }
     }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class IdentifierType {
@@ -104,10 +105,34 @@ namespace DalvoTix.UyumSoft {
     }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class InvoiceIdentitiesResponse : Response {
+        [XmlElement("Value", Order=0)] public InvoiceIdentity[] Value { get; set; }
+    }
+    [XmlType(Namespace="http://tempuri.org/")]
+    public partial class InvoiceIdentity {
+        [XmlAttribute] public string Id { get; set; }
+        [XmlAttribute] public string Number { get; set; }
     }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class InvoiceInfo {
+        [XmlElement(Order=0)] public InvoiceType Invoice { get; set; }
+        [XmlElement(Order=1)] public CustomerInfo TargetCustomer { get; set; }
+        [XmlElement(Order=2)] public EArchiveInvoiceInformation EArchiveInvoiceInfo { get; set; }
+        [XmlElement(Order=3)] public InvoiceScenarioChoosen Scenario { get; set; }
+        [XmlElement(Order=4)] public string LocalDocumentId { get; set; }
     }
+    [XmlType(Namespace="http://tempuri.org/")]
+    public partial class CustomerInfo {
+        [XmlAttribute] public string VknTckn { get; set; }
+        [XmlAttribute] public string Title { get; set; }
+    }
+    [XmlType(Namespace="http://tempuri.org/")]
+    public partial class EArchiveInvoiceInformation {
+        [XmlAttribute] public InvoiceDeliveryType DeliveryType { get; set; }
+    }
+    [XmlType(Namespace="http://tempuri.org/")]
+    public enum InvoiceDeliveryType { Electronic, Paper }
+    [XmlType(Namespace="http://tempuri.org/")]
+    public enum InvoiceScenarioChoosen { Automated, eInvoice, eArchive }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class InvoiceListItemBase {
         [XmlElement(Order=0)] public string InvoiceId { get; set; }
@@ -140,6 +165,7 @@ namespace DalvoTix.UyumSoft {
     }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class InvoiceType {
+        [XmlAnyElement] public System.Xml.XmlElement[] Any { get; set; }
     }
     [XmlType(Namespace="http://tempuri.org/")]
     public partial class InvoiceViewResponse : Response {
