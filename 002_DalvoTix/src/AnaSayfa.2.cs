@@ -133,7 +133,7 @@ namespace DalvoTix
 
         private void BarAyrintiliTekil_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FrmAyrintiliTekilSorgulama f = new FrmAyrintiliTekilSorgulama();
+            Üts.FrmAyrintiliTekilSorgulama f = new Üts.FrmAyrintiliTekilSorgulama();
             AcikKontrol(f);
             f.MdiParent = this;
             f.FormClosed += new FormClosedEventHandler(Form_FormClosed);

@@ -418,7 +418,7 @@ namespace DalvoTix.Fatura_İşlemleri
                         var itemIdentification = new ItemIdentification1
                         {
                             schemeID = itemId.schemeID,
-                            Value = itemId.schemeID
+                            Value = itemId.Value
                         };
                         invoiceLine.itemIdentifications = new[] { itemIdentification };
                     }

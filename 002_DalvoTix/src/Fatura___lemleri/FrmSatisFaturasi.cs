@@ -31,7 +31,7 @@ namespace DalvoTix.Fatura_İşlemleri
         public static string BelgeNo;
         public static string Miktar;
         Random rastgele = new Random();
-        private readonly int? _cariId;
+        private int? _cariId;
         private bool _tibbiCihazFaturasi = true;
 
         private System.ComponentModel.IContainer components;
@@ -201,6 +201,7 @@ namespace DalvoTix.Fatura_İşlemleri
         public FrmSatisFaturasi(string fisKodu = null, string fisTuru = null, int? cariId = null)
         {
             context = DalvoTix.Tools.InvoiceScreenConnection.Open();
+            _cariId = cariId;
             InitializeComponent();
             GorunumTool.Hazirla(this);
             // Needs the open context to read the price precision, so the context is opened first.

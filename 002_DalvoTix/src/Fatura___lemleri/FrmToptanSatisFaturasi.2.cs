@@ -369,7 +369,7 @@ namespace DalvoTix.Fatura_İşlemleri
                         line.Item_Name = urunAdi + " - " + itemIdent.Value;
                         line.itemIdentifications = new HizliService.ItemIdentification1[]
                         {
-                            new HizliService.ItemIdentification1 { schemeID = itemIdent.schemeID, Value = itemIdent.schemeID }
+                            new HizliService.ItemIdentification1 { schemeID = itemIdent.schemeID, Value = itemIdent.Value }
                         };
                     }
                 }

@@ -376,7 +376,7 @@ namespace DalvoTix.Fatura_İşlemleri
                         var barcodeIdentification = new DalvoTix.HizliService.ItemIdentification1
                         {
                             schemeID = itemIdentification.schemeID,
-                            Value = itemIdentification.schemeID
+                            Value = itemIdentification.Value
                         };
 
                         line.itemIdentifications = new[] { barcodeIdentification };
