@@ -967,7 +967,7 @@ namespace DalvoTix.Medula
 
                 var basFnt = new Font(
                     iTextSharp.text.pdf.BaseFont.CreateFont("Helvetica", "CP1254",
-                        iTextSharp.text.pdf.BaseFont.NOT_EMBEDDED), 12, Font.NORMAL);
+                        iTextSharp.text.pdf.BaseFont.NOT_EMBEDDED), 12, iTextSharp.text.Font.NORMAL);
 
                 // CreateDirectory does nothing if the folder already exists.
                 var dizinOlustur = Directory.CreateDirectory(Application.StartupPath + "\\HastaFormu");
@@ -1169,7 +1169,7 @@ namespace DalvoTix.Medula
                 table6.WidthPercentage = 100;
                 table2.WidthPercentage = 100;
                 table7.AddCell(hcell5);
-                table7.AddCell(new iTextSharp.text.Phrase(AyarOku(Ayarlar.AcikRizaMetni_Metni), basFnt));
+                table7.AddCell(new iTextSharp.text.Phrase(AyarOku(SettingsTool.Ayarlar.AcikRizaMetni_Metni), basFnt));
                 table7.WidthPercentage = 100;
 
                 table4.WidthPercentage = 100;

@@ -88,9 +88,11 @@ namespace DalvoTix.Tools
             {
                 DoubleBuffered = true; BackColor = Color.White; Padding = new Padding(14);
             }
+            // Yumuşak kart daha geniş köşeli ve açık mavi kenarlı çizilir.
+            internal bool Yumusak { get; set; }
             protected override void OnPaintBackground(PaintEventArgs e)
             {
-                Cerceve(this, e, 12F, Kenar, 1F);
+                Cerceve(this, e, Yumusak ? 18F : 12F, Yumusak ? AcikMavi : Kenar, 1F);
             }
         }
 
