@@ -1,3 +1,4 @@
+using Newtonsoft.Json.Linq;
 using System;
 using System.Linq;
 using DalvoTix.HizliService;
@@ -22,6 +23,44 @@ namespace DalvoTix.Tools
             if (red != null)
                 throw new InvalidOperationException(string.IsNullOrWhiteSpace(red.Message)
                     ? "Hızlı Bilişim belgeyi kabul etmedi." : red.Message);
+        }
+
+        /// <summary>
+        /// Reads an ÜTS reply. A reply whose MSJ list carries an error (TIP HATA/ERROR or an invalid
+        /// token) or whose MSJ is not a list raises InvalidOperationException with the service text.
+        /// </summary>
+        internal static T UtsOku<T>(string json)
+        {
+            JObject sonuc = JObject.Parse(json);
+            JToken msj = sonuc["MSJ"];
+            if (msj != null && msj.Type != JTokenType.Null && !(msj is JArray))
+            {
+                throw new InvalidOperationException("ÜTS yanıtı beklenen biçimde değil.");
+            }
+
+            var hatalar = (msj as JArray ?? new JArray()).OfType<JObject>()
+                .Where(m => (string)m["TIP"] == "HATA" || (string)m["TIP"] == "ERROR" || (string)m["KOD"] == "NOT_A_VALID_TOKEN_ERROR")
+                .Select(m => (string)m["MET"] ?? (string)m["KOD"]).ToList();
+            if (hatalar.Count > 0)
+            {
+                throw new InvalidOperationException("ÜTS işlemi reddetti: " + string.Join(Environment.NewLine, hatalar));
+            }
+
+            return sonuc.ToObject<T>();
+        }
+
+        /// <summary>
+        /// A notification counts as done only when SNC carries its id: the id itself, or an object
+        /// with a BID.
+        /// </summary>
+        internal static void UtsIslemDogrula(JObject sonuc)
+        {
+            JToken snc = sonuc?["SNC"];
+            string kimlik = snc is JObject nesne ? (string)nesne["BID"] : snc != null && snc.Type == JTokenType.String ? (string)snc : null;
+            if (string.IsNullOrWhiteSpace(kimlik))
+            {
+                throw new InvalidOperationException("ÜTS bildirim kimliği dönmedi.");
+            }
         }
     }
 }
