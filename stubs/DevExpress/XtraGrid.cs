@@ -1234,7 +1234,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Appearance.Row.Options.UseFont) tablo.DefaultCellStyle.Font = Appearance.Row.Font;
                 if (Appearance.HeaderPanel.Options.UseFont) tablo.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
                 if (Appearance.Empty.Options.UseBackColor && !Appearance.Empty.BackColor.IsEmpty && Appearance.Empty.BackColor.A == 255) tablo.BackgroundColor = Appearance.Empty.BackColor;
-                int satirlar = SatirSayisi + ofset;
+                // A table with no columns holds no rows (Mono's grid refuses them while every column is hidden).
+                int satirlar = tablo.ColumnCount == 0 ? 0 : SatirSayisi + ofset;
                 if (tablo.RowCount != satirlar) tablo.RowCount = satirlar;
                 if (ofset == 1 && tablo.ColumnCount > 0) tablo.Rows[0].Frozen = true;
                 tablo.Invalidate();

@@ -4,6 +4,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
 using System.Windows.Forms;
 using DalvoTix.Context;
 using DalvoTix.Tablo;
@@ -90,6 +92,51 @@ namespace DalvoTix.Cariler
                 BtnSec_Click(sender, e);
             }
 
+        }
+
+        /// <summary>
+        /// The grid holds list rows, so the chosen cards are read again by Id before they are
+        /// handed out; secilen keeps the grid order and CariItem is its first card.
+        /// </summary>
+        private void BtnSec_Click(object sender, EventArgs e)
+        {
+            if (yukleniyor || secimKapandi || !BtnSec.Enabled) return;
+            if (!SecimBaglamiGecerli())
+            {
+                OrtakMesaj.Uyari("Oturum veya bağlantı değişti. Cari seçimini yeniden açınız.", "Uyarı");
+                return;
+            }
+            var handles = gridView1.GetSelectedRows().Where(gridView1.IsDataRow).ToList();
+            if (handles.Count == 0 && gridView1.IsDataRow(gridView1.FocusedRowHandle))
+                handles.Add(gridView1.FocusedRowHandle);
+            var ids = handles.Select(h => Convert.ToInt32(gridView1.GetRowCellValue(h, colId))).Distinct().ToList();
+            if (ids.Count == 0)
+            {
+                OrtakMesaj.Uyari("Listeden bir cari seçiniz.", "Uyarı");
+                return;
+            }
+            List<Cari> kartlar;
+            try
+            {
+                using (var baglam = baglanti())
+                    kartlar = baglam.Cariler.AsNoTracking().Where(x => ids.Contains(x.Id)).ToList();
+            }
+            catch (Exception)
+            {
+                OrtakMesaj.Uyari("Seçilen cari okunamadı. Bağlantınızı kontrol edip yeniden deneyiniz.", "Uyarı");
+                return;
+            }
+            if (kartlar.Count != ids.Count)
+            {
+                OrtakMesaj.Uyari("Seçilen cari artık mevcut değil. Listeyi yenileyiniz.", "Uyarı");
+                return;
+            }
+            secilen.Clear();
+            secilen.AddRange(ids.Select(id => kartlar.First(x => x.Id == id)));
+            CariItem = secilen[0];
+            EReceteNo = TxtERecete.Text.Trim();
+            secildi = true;
+            DialogResult = DialogResult.OK;
         }
 
         private async void FrmCariSec_Load(object sender, EventArgs e)

@@ -173,5 +173,87 @@ namespace DalvoTix.Data_Access
         }
 
         private sealed class DepoSatiri { public int StokId { get; set; } public string DepoAdi { get; set; } }
+
+        /// <summary>
+        /// One warehouse with a product's stock in it (FrmDepoSec), or one product with its stock
+        /// in a warehouse (FrmDepoStok). Only rows with Siparis=0 count, as in StokListele.
+        /// </summary>
+        public sealed class MiktarSatiri
+        {
+            public int Id { get; set; }
+            public string Kodu { get; set; }
+            public string Adi { get; set; }
+            public string Barkod { get; set; }
+            public string Birimi { get; set; }
+            public decimal StokGiris { get; set; }
+            public decimal StokCikis { get; set; }
+            public decimal MevcutStok { get; set; }
+        }
+
+        private static string MiktarSql(string anahtar, string filtre)
+        {
+            return @"LEFT JOIN (SELECT " + anahtar + @" AS Anahtar,
+                SUM(CASE WHEN Hareket=N'Stok Giriş' THEN ISNULL(Miktar,0) ELSE 0 END) AS Giris,
+                SUM(CASE WHEN Hareket=N'Stok Çıkış' THEN ISNULL(Miktar,0) ELSE 0 END) AS Cikis
+                FROM dbo.vw_StokHareketleri_All WHERE Siparis=0 AND " + filtre + "=@p0 GROUP BY " + anahtar + ") h ";
+        }
+
+        /// <summary>
+        /// Every warehouse, including those where the product never moved (zero stock).
+        /// </summary>
+        public static List<MiktarSatiri> DepoMiktarlari(MedContext context, int stokId)
+        {
+            return context.Database.SqlQuery<MiktarSatiri>(
+                @"SELECT d.Id,d.DepoKodu AS Kodu,d.DepoAdi AS Adi,CAST(NULL AS nvarchar(1)) AS Barkod,CAST(NULL AS nvarchar(1)) AS Birimi,
+                ISNULL(h.Giris,0) AS StokGiris,ISNULL(h.Cikis,0) AS StokCikis,ISNULL(h.Giris,0)-ISNULL(h.Cikis,0) AS MevcutStok
+                FROM dbo.Depolar d " + MiktarSql("DepoId", "StokId") + "ON h.Anahtar=d.Id ORDER BY d.DepoKodu,d.Id", stokId).ToList();
+        }
+
+        /// <summary>
+        /// Only the products that have moved through the warehouse.
+        /// </summary>
+        public static List<MiktarSatiri> DepodakiStoklar(MedContext context, int depoId)
+        {
+            return context.Database.SqlQuery<MiktarSatiri>(
+                @"SELECT s.Id,s.StokKodu AS Kodu,s.StokAdi AS Adi,s.Barkod,s.Birimi,
+                ISNULL(h.Giris,0) AS StokGiris,ISNULL(h.Cikis,0) AS StokCikis,ISNULL(h.Giris,0)-ISNULL(h.Cikis,0) AS MevcutStok
+                FROM dbo.Stoklar s " + MiktarSql("StokId", "DepoId") + "ON h.Anahtar=s.Id WHERE h.Anahtar IS NOT NULL ORDER BY s.StokKodu,s.Id", depoId).ToList();
+        }
+
+        public sealed class HareketSatiri
+        {
+            public int Id { get; set; }
+            public bool ArsivKaydi { get; set; }
+            public string FisKodu { get; set; }
+            public string Hareket { get; set; }
+            public string StokKodu { get; set; }
+            public string StokAdi { get; set; }
+            public string Barkod { get; set; }
+            public string SeriNo { get; set; }
+            public string LotNo { get; set; }
+            public string DepoAdi { get; set; }
+            public string CariAdi { get; set; }
+            public decimal? Miktar { get; set; }
+            public decimal? BirimFiyati { get; set; }
+            public DateTime? Tarih { get; set; }
+            public string Aciklama { get; set; }
+            public string DepoTransfer { get; set; }
+            public bool Siparis { get; set; }
+        }
+
+        /// <summary>
+        /// Live and archived movements of one product (depo false) or one warehouse (depo true),
+        /// oldest first. CariAdi is the invoice title, or name and surname when it has none.
+        /// </summary>
+        public static List<HareketSatiri> Hareketler(MedContext context, int id, bool depo)
+        {
+            return context.Database.SqlQuery<HareketSatiri>(
+                @"SELECT h.Id,h.ArsivKaydi,h.FisKodu,h.Hareket,s.StokKodu,s.StokAdi,h.Barkod,h.SeriNo,h.LotNo,d.DepoAdi,
+                COALESCE(NULLIF(c.FaturaUnvani,N''),LTRIM(ISNULL(c.CariAdi,N'')+N' '+ISNULL(c.CariSoyadi,N''))) AS CariAdi,
+                h.Miktar,h.BirimFiyati,h.Tarih,h.Aciklama,h.DepoTransfer,h.Siparis
+                FROM dbo.vw_StokHareketleri_All h LEFT JOIN dbo.Stoklar s ON s.Id=h.StokId
+                LEFT JOIN dbo.Depolar d ON d.Id=h.DepoId LEFT JOIN dbo.Cariler c ON c.Id=h.CariId
+                WHERE " + (depo ? "h.DepoId" : "h.StokId") + "=@p0 ORDER BY h.Tarih,h.Id,h.ArsivKaydi", id).ToList();
+        }
     }
 }

@@ -63,7 +63,7 @@ public partial class FrmDepoKayit : DevExpress.XtraEditors.XtraForm
         {
             // Set only after a successful save, so the caller can tell a save from a plain close.
             kaydedildi = true;
-            DalvoTix.Tools.AlertControl.YanPencere(this, "Kayıt Ekranı", "Başarılı Bir Şekilde Kaydedilmiştir.");
+            DalvoTix.AlertControl.YanPencere(this, "Kayıt Ekranı", "Başarılı Bir Şekilde Kaydedilmiştir.");
             Close();
         }
     }

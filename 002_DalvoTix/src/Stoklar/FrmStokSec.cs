@@ -735,6 +735,46 @@ namespace DalvoTix.Stoklar
         }
 
         int SatirStokId(int h) { return Convert.ToInt32(gridView1.GetRowCellValue(h, colId)); }
+        /// <summary>
+        /// The grid rows are list rows, so the chosen cards are read again by Id; in shared-barcode
+        /// mode the caller's own cards are returned. secilen keeps the grid order.
+        /// </summary>
+        private void BtnSec_Click(object sender, EventArgs e)
+        {
+            if (yukleniyor || secimKapandi || !btnSec.Enabled) return;
+            var handles = gridView1.GetSelectedRows().Where(gridView1.IsDataRow).ToList();
+            if (handles.Count == 0 && gridView1.IsDataRow(gridView1.FocusedRowHandle))
+                handles.Add(gridView1.FocusedRowHandle);
+            var ids = handles.Select(SatirStokId).Distinct().ToList();
+            if (ids.Count == 0)
+            {
+                OrtakMesaj.Uyari("Listeden bir ürün seçiniz.", "Uyarı");
+                return;
+            }
+            List<Stok> kartlar;
+            try
+            {
+                if (barkodAdaylari != null)
+                    kartlar = barkodAdaylari.Where(x => ids.Contains(x.Id)).ToList();
+                else
+                    using (var context = baglanti())
+                        kartlar = context.Stoklar.AsNoTracking().Where(x => ids.Contains(x.Id)).ToList();
+            }
+            catch (Exception)
+            {
+                OrtakMesaj.Uyari("Seçilen ürün okunamadı. Bağlantınızı kontrol edip yeniden deneyiniz.", "Uyarı");
+                return;
+            }
+            if (kartlar.Count != ids.Count)
+            {
+                OrtakMesaj.Uyari("Seçilen ürün artık mevcut değil. Listeyi yenileyiniz.", "Uyarı");
+                return;
+            }
+            secilen.Clear();
+            secilen.AddRange(ids.Select(id => kartlar.First(x => x.Id == id)));
+            secildi = true;
+            DialogResult = DialogResult.OK;
+        }
         List<DalvoTix.Data_Access.StokDAL.StokListeSatiri> StoklariGetir()
         {
             using (var baglanti = this.baglanti())

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -23,6 +24,22 @@ namespace DalvoTix.Tools
             apply = render ?? new Action<object>(data => { grid.DataSource = data; });
             form.FormClosed += (s,e) => Dispose();
             form.Disposed += (s,e) => Dispose();
+        }
+        /// <summary>
+        /// A list screen on the shared surface (returned through yuzey for the caller's own
+        /// strips): the loader reads when the form loads and when yenile is clicked, mesgul hears
+        /// when a read starts and ends, and disaAktar gets the export menu.
+        /// </summary>
+        public static ListeYuklemeTool ListeEkrani(Form form, string baslik, GridControl grid, GridView view, SimpleButton[] dugmeler,
+            string aramaSutunlari, Func<object> loader, out Panel yuzey, Action<bool> mesgul, SimpleButton yenile = null,
+            DropDownButton disaAktar = null, Action<object> render = null)
+        {
+            yuzey = TalmeNoTasarim.DepoListeYuzeyi(form, baslik, grid, view, new Control[0], dugmeler, aramaSutunlari);
+            if (disaAktar != null) new ExportTool(form, view, disaAktar);
+            var liste = new ListeYuklemeTool(form, grid, view, loader, mesgul, render);
+            form.Load += (s, e) => liste.Yenile();
+            if (yenile != null) yenile.Click += (s, e) => liste.Yenile();
+            return liste;
         }
         public void Yenile() { YenileAsync(); }
         public Task YenileAsync()
@@ -91,6 +108,32 @@ namespace DalvoTix.Tools
                 // Busy is cleared only while the form is still usable.
                 if (Available && busy != null) busy(false);
             }
+        }
+        /// <summary>
+        /// Reads the card of the focused row again by its Id column, so a picker or an editor
+        /// starts from the stored values. Returns null, after telling the user why, when no data
+        /// row is focused, the read fails or the card is gone.
+        /// </summary>
+        public static T SeciliKart<T>(GridView view) where T : class, Interface.IEntity
+        {
+            if (!view.IsDataRow(view.FocusedRowHandle))
+            {
+                OrtakMesaj.Uyari("Listeden geçerli bir kayıt seçiniz.", "Uyarı");
+                return null;
+            }
+            T kart;
+            try
+            {
+                using (var ctx = new Context.MedContext())
+                    kart = ctx.Set<T>().Find(Convert.ToInt32(view.GetFocusedRowCellValue("Id")));
+            }
+            catch (Exception)
+            {
+                OrtakMesaj.Uyari("Kayıt okunamadı. Bağlantınızı kontrol edip yeniden deneyiniz.", "Uyarı");
+                return null;
+            }
+            if (kart == null) OrtakMesaj.Uyari("Kayıt artık mevcut değil. Listeyi yenileyiniz.", "Uyarı");
+            return kart;
         }
         /// <summary>
         /// Clearing pending makes a running loop stop after its current read.
