@@ -1,0 +1,8 @@
+namespace DalvoTix.Veresiye
+{
+    /// <summary>Cheques and notes given to firms.</summary>
+    public class FrmFirmaSenetleri : SenetListesi
+    {
+        public FrmFirmaSenetleri() : base(false) { }
+    }
+}
