@@ -233,7 +233,7 @@ namespace DalvoTix.E_Fatura
                 return;
             }
 
-            var onEk = SettingsTool.AyarOku(appType == 1 ? SettingsTool.Ayarlar.EFaturaAyarlar_EFaturaOnEki : SettingsTool.Ayarlar.EFaturaAyarlar_EArsivOnEki);
+            var onEk = SettingsTool.AyarOku(appType == 1 ? SettingsTool.Ayarlar.EFaturaAyarlar_FaturaNo : SettingsTool.Ayarlar.EFaturaAyarlar_EArsivNo);
             // The length check matters because the sequence is parsed from position 7 of the
             // returned id.
             if (string.IsNullOrWhiteSpace(onEk) || onEk.Length != 7)
@@ -354,7 +354,7 @@ namespace DalvoTix.E_Fatura
         }
         private void BtnCariKarti_Click(object sender, EventArgs e)
         {
-            new Cariler.FrmCariKayit(new Cari()).ShowDialog(this);
+            new Cariler.FrmCariKayit(new Tablo.Cari()).ShowDialog(this);
 
         }
         private void BtnStokKarti_Click(object sender, EventArgs e)

@@ -322,7 +322,7 @@ namespace DalvoTix.Edm_E_Fatura
 
         }
 
-        private void FaturaGonder()
+        private SendInvoiceResponse FaturaGonder()
         {
             bool EArsiv = RbEArsiv.Checked;
             string number = RbTicari.Checked ? TxtEFaturaNo.Text : EArsiv ? TxtEArsivNo.Text : null;
@@ -343,18 +343,16 @@ namespace DalvoTix.Edm_E_Fatura
                 EArsiv,
                 uuid => FaturaXMLOlusturma(number, uuid.ToString()),
                 null);
-            KayitliBelgeyiGonder(plan, alici, false);
+            SendInvoiceResponse cevap = KayitliBelgeyiGonder(plan, alici, false);
 
             BtnEFaturaGonder.Enabled = false;
+            return cevap;
         }
 
-        private static void KayitliBelgeyiGonder(EdmGonderimKaydi plan, SendInvoiceRequestRECEIVER alici, bool tekrar)
+        private static SendInvoiceResponse KayitliBelgeyiGonder(EdmGonderimKaydi plan, SendInvoiceRequestRECEIVER alici, bool tekrar)
         {
             string isim = plan.EArsiv ? "EDM e-Arşiv gönderimi" : "EDM e-Fatura gönderimi";
-            EdmIslemTool.Calistir<SendInvoiceResponse>((port, baslik) =>
-            {
-                return port.SendInvoice(plan.UUID.ToString(), plan.BelgeNo, 1, (uint)plan.EBelgeDB, alici, new[] { plan.Zip }, baslik);
-            }, isim, true);
+            return EdmIslemTool.Calistir((port, baslik) => SendInvoice(port, baslik, plan, alici, tekrar, isim), isim, true);
         }
 
         private void BtnKapat_Click(object sender, EventArgs e)

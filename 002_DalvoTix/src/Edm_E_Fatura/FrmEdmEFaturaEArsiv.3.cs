@@ -11,7 +11,8 @@ namespace DalvoTix.Edm_E_Fatura
         /// Looks up the receiver's mailbox alias. On a resend, refuses if the provider already
         /// holds the document. Otherwise sends the invoice and records the outcome.
         /// </summary>
-        private SendInvoiceResponse SendInvoice(EFaturaEDMPortClient service, REQUEST_HEADERType header)
+        private static SendInvoiceResponse SendInvoice(EFaturaEDMPortClient service, REQUEST_HEADERType header,
+            EdmGonderimKaydi plan, SendInvoiceRequestRECEIVER alici, bool tekrar, string islem)
         {
             header.REASON = "EDM alıcı posta kutusu sorgulama";
             var users = service.CheckUser(new CheckUserRequest

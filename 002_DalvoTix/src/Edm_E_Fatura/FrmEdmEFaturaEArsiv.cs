@@ -199,7 +199,7 @@ namespace DalvoTix.Edm_E_Fatura
             EFaturaEkranTool.Hazirla(this);
             // The context lives as long as the form and is disposed with it.
             Disposed += (s, e) => context.Dispose();
-            new FaturaBirimYukleyici(this, RepBirim);
+            new FaturaBirimYukleyici(this, RepBirim, null);
             OnIzlemeButonuEkle();
             if (fisKodu != null)
             {

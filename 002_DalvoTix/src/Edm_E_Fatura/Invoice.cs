@@ -78,6 +78,23 @@ namespace DalvoTix.Edm_E_Fatura.Invoice {
     }
     [XmlType(Namespace=AdAlani.Cac)]
     public partial class ItemType {
+        [XmlElement("Name", Namespace=AdAlani.Cbc)] public NameType1 Name { get; set; }
+        [XmlElement("AdditionalItemIdentification", Namespace=AdAlani.Cac)] public ItemIdentificationType[] AdditionalItemIdentification { get; set; }
+        [XmlElement("ItemInstance", Namespace=AdAlani.Cac)] public ItemInstanceType[] ItemInstance { get; set; }
+    }
+    [XmlType(Namespace=AdAlani.Cac)]
+    public partial class ItemIdentificationType {
+        [XmlElement("ID", Namespace=AdAlani.Cbc)] public IDType ID { get; set; }
+    }
+    [XmlType(Namespace=AdAlani.Cac)]
+    public partial class ItemInstanceType {
+        [XmlElement("ManufactureDate", Namespace=AdAlani.Cbc)] public ManufactureDateType ManufactureDate { get; set; }
+        [XmlElement("SerialID", Namespace=AdAlani.Cbc)] public SerialIDType SerialID { get; set; }
+        [XmlElement("LotIdentification", Namespace=AdAlani.Cac)] public LotIdentificationType LotIdentification { get; set; }
+    }
+    [XmlType(Namespace=AdAlani.Cac)]
+    public partial class LotIdentificationType {
+        [XmlElement("LotNumberID", Namespace=AdAlani.Cbc)] public LotNumberIDType LotNumberID { get; set; }
     }
     [XmlType(Namespace=AdAlani.Cac)]
     public partial class MonetaryTotalType {
@@ -116,7 +133,7 @@ namespace DalvoTix.Edm_E_Fatura.Invoice {
     }
     [XmlType(Namespace=AdAlani.Cac)]
     public partial class PriceType {
-        [XmlElement("PriceAmount", Namespace=AdAlani.Cac)] public PriceAmountType PriceAmount { get; set; }
+        [XmlElement("PriceAmount", Namespace=AdAlani.Cbc)] public PriceAmountType PriceAmount { get; set; }
     }
     [XmlType(Namespace=AdAlani.Cac)]
     public partial class SignatureType {
@@ -221,6 +238,12 @@ namespace DalvoTix.Edm_E_Fatura.Invoice {
     [XmlType(Namespace=AdAlani.Cbc)]
     public partial class LineExtensionAmountType : AmountType { }
     [XmlType(Namespace=AdAlani.Cbc)]
+    public partial class LotNumberIDType : IdentifierType { }
+    [XmlType(Namespace=AdAlani.Cbc)]
+    public partial class ManufactureDateType {
+        [XmlText(DataType="date")] public System.DateTime Value { get; set; }
+    }
+    [XmlType(Namespace=AdAlani.Cbc)]
     public partial class MultiplierFactorNumericType : NumericType { }
     [XmlType(Namespace=AdAlani.Cbc)]
     public partial class NameType1 : TextType { }
@@ -234,6 +257,8 @@ namespace DalvoTix.Edm_E_Fatura.Invoice {
     public partial class PriceAmountType : AmountType { }
     [XmlType(Namespace=AdAlani.Cbc)]
     public partial class ProfileIDType : IdentifierType { }
+    [XmlType(Namespace=AdAlani.Cbc)]
+    public partial class SerialIDType : IdentifierType { }
     [XmlType(Namespace=AdAlani.Cbc)]
     public partial class StreetNameType : TextType { }
     [XmlType(Namespace=AdAlani.Cbc)]

@@ -171,8 +171,8 @@ namespace DalvoTix.Tools
         internal static string SonrakiFaturaNo(int appType)
         {
             string onEk = SettingsTool.AyarOku(appType == 1
-                ? SettingsTool.Ayarlar.EFaturaAyarlar_EFaturaSeri
-                : SettingsTool.Ayarlar.EFaturaAyarlar_EArsivSeri);
+                ? SettingsTool.Ayarlar.EFaturaAyarlar_FaturaNo
+                : SettingsTool.Ayarlar.EFaturaAyarlar_EArsivNo);
             // The prefix must be exactly 7 characters, because the returned ID is split at index
             // 7.
             if (string.IsNullOrWhiteSpace(onEk) || onEk.Length != 7)
