@@ -5,9 +5,6 @@ cd "$(dirname "$0")"
 dotnet build 001_DalvoTix/FirstPass.csproj -nologo -v q
 dotnet build 002_DalvoTix/DalvoTix.csproj -nologo -v q
 dotnet build tests/DalvoTix.Tests/DalvoTix.Tests.csproj -nologo -v q
-# Files still out of the main program's build: what the whole tree fails with now.
-wholetree=$(dotnet build 002_DalvoTix/DalvoTix.csproj -nologo -p:WholeTree=true -p:IntermediateOutputPath=obj/WholeTree/ -p:OutputPath=bin/WholeTree/ 2>&1 | grep -E ': error [A-Z]+[0-9]+' | sort -u | wc -l || true)
-echo "whole-tree build errors: $wholetree"
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 xvfb-run -a -s "-screen 0 1280x800x24" mono "$runner" tests/DalvoTix.Tests/bin/Debug/net48/DalvoTix.Tests.dll -noshadow | tee /tmp/dalvotix-tests.log

@@ -10,7 +10,6 @@ using DalvoTix.Edm_E_Fatura;
 using DalvoTix.KolaySoft;
 using DalvoTix.Fatura_İşlemleri;
 using DalvoTix.Fiyat_Değiştir;
-using DalvoTix.Gönderilenler;
 using DalvoTix.Hızlı_Satış;
 using DalvoTix.Kullanıcılar;
 using DalvoTix.Medula;

@@ -120,8 +120,8 @@ namespace DalvoTix
             // at disposal.
             Disposed += (s, e) =>
             {
-                setupBrandMark.Image.Dispose();
-                setupProductMark.Image.Dispose();
+                setupBrandMark.Image?.Dispose();
+                setupProductMark.Image?.Dispose();
                 foreach (Font font in setupFonts) font.Dispose();
             };
             SetupSonuc(SetupState.Idle);

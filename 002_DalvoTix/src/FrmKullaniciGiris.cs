@@ -179,7 +179,7 @@ namespace DalvoTix
                 mark.Image = new Bitmap(image);
             mark.Click += (s, e) => OpenTalmeNo();
             // The copied bitmap is owned by the picture box and disposed with it.
-            mark.Disposed += (s, e) => mark.Image.Dispose();
+            mark.Disposed += (s, e) => mark.Image?.Dispose();
             sapphireScene.Controls.Add(mark);
             return mark;
         }
@@ -317,7 +317,7 @@ namespace DalvoTix
                 using (var image = Image.FromStream(source))
                     lightMark.Image = new Bitmap(image);
                 // lightMark is created once, on the first layout pass. Later passes only move it.
-                lightMark.Disposed += (s, e) => lightMark.Image.Dispose();
+                lightMark.Disposed += (s, e) => lightMark.Image?.Dispose();
                 sapphireScene.Controls.Add(lightMark);
             }
             lightMark.Bounds = new Rectangle(S(52), S(161), S(106), S(106));

@@ -449,7 +449,7 @@ namespace DalvoTix.Tools
                 };
                 // Both pictures hold bitmaps made just for them, so they are released with the
                 // form.
-                form.Disposed += delegate { mark.Image.Dispose(); productMark.Image.Dispose(); };
+                form.Disposed += delegate { mark.Image?.Dispose(); productMark.Image?.Dispose(); };
                 form.ResumeLayout(true);
                 Layout();
             }
