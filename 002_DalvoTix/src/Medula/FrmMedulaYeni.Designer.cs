@@ -39,7 +39,7 @@ namespace DalvoTix.Medula
             this.BtnStokSec = new DevExpress.XtraEditors.SimpleButton();
             this.BtnAnaSayfa = new DevExpress.XtraEditors.SimpleButton();
             this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Bekleyin), true, true);
-            this.WebMedula = new Microsoft.Web.WebView2.WinForms.WebView2();
+            this.WebMedula = new DalvoTix.Tools.WebView2Ekrani();
             this.GridControl1 = new DevExpress.XtraGrid.GridControl();
             this.GridCariTablosu = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
