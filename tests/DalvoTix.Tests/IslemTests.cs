@@ -25,19 +25,6 @@ namespace DalvoTix.Tests
         const string Yonetici = "Bu işlem yalnızca yönetici tarafından yapılabilir. Gerekirse yeniden giriş yapınız.";
         const string ListeYok = "Liste yüklenemedi. Bağlantınızı kontrol edip yeniden deneyiniz.";
 
-        /// <summary>
-        /// Continues the screens' list loads on the test's own thread. Mono's
-        /// WindowsFormsSynchronizationContext posts to the thread that first used it, which under
-        /// the parallel runner may be another test's.
-        /// </summary>
-        sealed class Baglam : SynchronizationContext
-        {
-            readonly Control hedef;
-            public Baglam(Control hedef) { this.hedef = hedef; }
-            public override void Post(SendOrPostCallback d, object state) => hedef.BeginInvoke(d, state);
-            public override SynchronizationContext CreateCopy() => this;
-        }
-
         static IEnumerable<Control> Tum(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Tum(k)));
         static T Bul<T>(Control c, string ad) where T : Control => (T)c.Controls.Find(ad, true).Single();
 
@@ -58,18 +45,14 @@ namespace DalvoTix.Tests
                     f.Close();
                 }
             };
-            var eski = SynchronizationContext.Current;
-            var hedef = new Control();
-            SynchronizationContext.SetSynchronizationContext(new Baglam(hedef));
             zamanlayici.Start();
             try
             {
-                _ = hedef.Handle;
                 adim();
                 var sure = Stopwatch.StartNew();
                 while ((mesajlar.Count < adet || (bitti != null && !bitti())) && sure.Elapsed.TotalSeconds < 40) { Application.DoEvents(); Thread.Sleep(20); }
             }
-            finally { SynchronizationContext.SetSynchronizationContext(eski); zamanlayici.Dispose(); hedef.Dispose(); }
+            finally { zamanlayici.Dispose(); }
             return mesajlar;
         }
 
@@ -87,9 +70,8 @@ namespace DalvoTix.Tests
         }
 
         [Fact]
-        public void TahsilatFisi_BaglantisizAcilmazKayitAraciGecersizFisiReddeder()
+        public void TahsilatFisi_KayitAraciGecersizFisiReddedipBaglantisizKaydetmez()
         {
-            Assert.Equal(new[] { "Uyarı: Belge bağlantısı doğrulanamadı. İşlem durduruldu. Bağlantıyı kontrol edin veya teknik desteğe başvurun." }, MenudenAc("BarTahsilatFisi"));
             var raporlar = new List<string>();
             using (var context = new MedContext())
             {

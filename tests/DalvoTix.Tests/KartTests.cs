@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DalvoTix.Depolar;
 using DalvoTix.Fiyat_Değiştir;
@@ -20,32 +19,13 @@ using Xunit;
 
 namespace DalvoTix.Tests
 {
-    /// <summary>
-    /// libgdiplus (pango) crashes when two threads lay out text at once, so these form tests run
-    /// after the parallel ones, alone.
-    /// </summary>
-    [CollectionDefinition(nameof(KartTests), DisableParallelization = true)]
     public class KartTestsSirasi { }
 
-    [Collection(nameof(KartTests))]
     public class KartTests
     {
         static T Bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true).Single();
 
         static string Metin(Control c) => c is RichTextBox r ? r.Text : c.Controls.Cast<Control>().Select(Metin).FirstOrDefault(x => x != null);
-
-        /// <summary>
-        /// Brings the program's awaits back to the test's thread, as WindowsFormsSynchronizationContext
-        /// does on the one UI thread of the program (Mono's posts to the thread that used it first).
-        /// </summary>
-        sealed class TestIsParcacigi : SynchronizationContext
-        {
-            readonly Control hedef = new Control();
-            public TestIsParcacigi() { hedef.CreateControl(); }
-            public override void Post(SendOrPostCallback d, object state) => hedef.BeginInvoke(d, state);
-        }
-
-        [ThreadStatic] static SynchronizationContext baglam;
 
         /// <summary>
         /// Runs eylem, then pumps messages until bekle holds (or 10 s pass), closing every
@@ -54,8 +34,6 @@ namespace DalvoTix.Tests
         static List<string> Mesajlar(Action eylem, Func<List<string>, bool> bekle = null)
         {
             var mesajlar = new List<string>();
-            var onceki = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(baglam ?? (baglam = new TestIsParcacigi()));
             var zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
             zamanlayici.Tick += (s, e) =>
             {
@@ -72,11 +50,7 @@ namespace DalvoTix.Tests
                 var son = DateTime.Now.AddSeconds(10);
                 while (bekle != null && !bekle(mesajlar) && DateTime.Now < son) Application.DoEvents();
             }
-            finally
-            {
-                zamanlayici.Dispose();
-                SynchronizationContext.SetSynchronizationContext(onceki);
-            }
+            finally { zamanlayici.Dispose(); }
             return mesajlar;
         }
 
