@@ -38,26 +38,50 @@ namespace DalvoTix.Tests.FirstPass
             return zip;
         }
 
+        string BuiltPayload(out string signature, out string trust)
+        {
+            string work = Directory.CreateDirectory(Path.Combine(root, "built")).FullName, zip = Path.Combine(work, "payload.zip");
+            signature = zip + ".sig"; trust = Path.Combine(work, "trust.xml");
+            SetupCore.ExtractResource("payload.zip", zip);
+            SetupCore.ExtractResource("payload.sig", signature);
+            SetupCore.ExtractResource("trust.xml", trust);
+            return zip;
+        }
+
+        [Fact]
+        public void BuiltPayloadVerifiesAndCarriesTheProgramsAt1_1_0_128()
+        {
+            string signature, trust, zip = BuiltPayload(out signature, out trust), files = Path.Combine(root, "files");
+            MedUpdate.SafeUpdate.Verify(zip, signature, trust);
+            MedUpdate.SafeUpdate.CheckRuntime(zip);
+            ZipFile.ExtractToDirectory(zip, files);
+
+            Assert.Equal(File.ReadAllText(trust), File.ReadAllText(Path.Combine(files, "UpdateTrust.xml")));
+            foreach (var exe in new[] { "DalvoTix.exe", "MedGuncelleme.exe", "MedGuncel.exe" })
+                Assert.Equal("1.1.0.128", System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(files, exe)).FileVersion);
+        }
+
         [Fact]
         public void ApplyInstallsSignedPayloadAndKeepsSettings()
         {
-            using (var key = RSA.Create())
-            {
-                string trustText = key.ToXmlString(false), signature, trust;
-                string zip = Payload(key, trustText, out signature, out trust);
-                string backup = SetupCore.InstallWithSettings(root, zip, signature, trust, SetupCore.Hash(Path.Combine(root, "Settings.ini")), null);
+            string signature, trust, zip = BuiltPayload(out signature, out trust);
+            string backup = SetupCore.InstallWithSettings(root, zip, signature, trust, SetupCore.Hash(Path.Combine(root, "Settings.ini")), null);
 
-                Assert.Equal(File.ReadAllBytes(program), File.ReadAllBytes(Path.Combine(root, "DalvoTix.exe")));
-                Assert.Equal("rapor", File.ReadAllText(Path.Combine(root, "Raporlar", "Fatura.repx")));
-                Assert.Equal(trustText, File.ReadAllText(Path.Combine(root, "UpdateTrust.xml")));
-                Assert.Equal(Ini, File.ReadAllText(Path.Combine(root, "Settings.ini")));
-                using (var archive = ZipFile.OpenRead(backup))
-                using (var saved = new MemoryStream())
-                {
-                    Assert.Equal(new[] { "DalvoTix.exe" }, archive.Entries.Select(e => e.FullName).ToArray());
-                    archive.Entries[0].Open().CopyTo(saved);
-                    Assert.Equal(oldExe, saved.ToArray());
-                }
+            using (var payload = ZipFile.OpenRead(zip))
+            using (var program = new MemoryStream())
+            {
+                payload.GetEntry("DalvoTix.exe").Open().CopyTo(program);
+                Assert.Equal(program.ToArray(), File.ReadAllBytes(Path.Combine(root, "DalvoTix.exe")));
+                Assert.All(payload.Entries, e => Assert.True(File.Exists(Path.Combine(root, e.FullName)), e.FullName));
+            }
+            Assert.Equal(File.ReadAllText(trust), File.ReadAllText(Path.Combine(root, "UpdateTrust.xml")));
+            Assert.Equal(Ini, File.ReadAllText(Path.Combine(root, "Settings.ini")));
+            using (var archive = ZipFile.OpenRead(backup))
+            using (var saved = new MemoryStream())
+            {
+                Assert.Equal(new[] { "DalvoTix.exe" }, archive.Entries.Select(e => e.FullName).ToArray());
+                archive.Entries[0].Open().CopyTo(saved);
+                Assert.Equal(oldExe, saved.ToArray());
             }
         }
 

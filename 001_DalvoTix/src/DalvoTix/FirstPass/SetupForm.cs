@@ -55,7 +55,7 @@ namespace DalvoTix.FirstPass
             var candidates = new List<string>();
             using (var key = Registry.CurrentUser.OpenSubKey(@"Software\TalmeNo\MedikalOtomasyonUltimate"))
                 if (key != null && key.GetValue("InstallPath") is string) candidates.Add((string)key.GetValue("InstallPath"));
-            foreach (string directory in new[] { Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), Path.GetPathRoot(Environment.SystemDirectory) })
+            foreach (string directory in new[] { Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), string.IsNullOrEmpty(Environment.SystemDirectory) ? "" : Path.GetPathRoot(Environment.SystemDirectory) })
                 foreach (string name in new[] { "DalvoTix", "MedikalOtomasyon", "Medikal Otomasyon Ultimate" }) candidates.Add(Path.Combine(directory, name));
             try {
                 Type shell = Type.GetTypeFromProgID("WScript.Shell");
