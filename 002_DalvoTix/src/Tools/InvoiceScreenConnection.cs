@@ -104,7 +104,7 @@ namespace DalvoTix.Tools
         /// Returns null only when the contract table does not exist (SQL error 208); every other
         /// problem throws, so a broken contract is never treated as unprotected.
         /// </summary>
-        private static InvoiceWriterChannelRequest ReadContract()
+        internal static InvoiceWriterChannelRequest ReadContract()
         {
             try
             {

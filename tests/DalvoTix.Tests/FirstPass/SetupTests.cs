@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -140,6 +141,32 @@ namespace DalvoTix.Tests.FirstPass
                 Assert.Contains("Initial Catalog=Firma", PendingLegacySettings.Unprotect(File.ReadAllText(settings)));
                 Assert.False(File.Exists(PendingLegacySettings.StagePath(settings)));
                 Assert.Single(Directory.GetFiles(root, "Settings.ini.legacy-*.bak"));
+            }
+        }
+
+        [Theory]
+        [InlineData(64, "Profil isteği eksik veya bozuk")]
+        [InlineData(-1, "Profil isteği eksik veya bozuk")]
+        [InlineData(3, "bağlantı bilgisi geçersiz")]
+        public void WriterProbeAnswersABadRequestWithItsOwnError(int length, string message)
+        {
+            // Laid out as SetupCore.VerifyWriterProfile does: the probe from FirstPass's resources
+            // beside DalvoTix.exe, its libraries and its config under the probe's name.
+            string probe = Directory.CreateDirectory(Path.Combine(root, "writer-check")).FullName, program = Path.GetDirectoryName(typeof(DalvoTix.Tools.InvoiceWriterChannel).Assembly.Location);
+            foreach (var file in Directory.GetFiles(program, "*.dll").Concat(new[] { Path.Combine(program, "DalvoTix.exe") })) File.Copy(file, Path.Combine(probe, Path.GetFileName(file)));
+            File.Copy(Path.Combine(program, "DalvoTix.exe.config"), Path.Combine(probe, "WriterProfileProbe.exe.config"));
+            SetupCore.ExtractResource("writer-probe.exe", Path.Combine(probe, "WriterProfileProbe.exe"));
+            var start = new ProcessStartInfo(Path.Combine(probe, "WriterProfileProbe.exe"), "") { WorkingDirectory = probe, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true };
+            using (var process = Process.Start(start))
+            {
+                // Verify mode's one frame: a length with fewer bytes behind it, a negative length,
+                // and a whole frame that is not a connection string.
+                using (var pipe = new BinaryWriter(process.StandardInput.BaseStream)) { pipe.Write(length); pipe.Write(Encoding.UTF8.GetBytes("a;b")); }
+                string error = process.StandardError.ReadToEnd();
+                Assert.True(process.WaitForExit(60000));
+                Assert.Equal(1, process.ExitCode);
+                Assert.Contains("WriterProfileProbe: ", error);
+                Assert.Contains(message, error);
             }
         }
 
