@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -16,6 +15,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DalvoTix.Tests.Modallar;
 
 namespace DalvoTix.Tests
 {
@@ -53,32 +53,8 @@ namespace DalvoTix.Tests
 
         static decimal Ozet(GridView view, string sutun) => Convert.ToDecimal(view.Columns[sutun].SummaryItem.SummaryValue);
 
-        /// <summary>Runs the action, then waits for the first OrtakMesaj dialog, closes it and returns its text.</summary>
-        static string IlkMesaj(Action eylem)
-        {
-            string mesaj = null;
-            using (var zamanlayici = new Timer { Interval = 50 })
-            {
-                zamanlayici.Tick += (s, e) =>
-                {
-                    var pencere = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && Tum(f).OfType<RichTextBox>().Any());
-                    if (pencere == null) return;
-                    mesaj = Tum(pencere).OfType<RichTextBox>().First().Text;
-                    pencere.Close();
-                };
-                zamanlayici.Start();
-                eylem();
-                var sure = Stopwatch.StartNew();
-                while (mesaj == null && sure.Elapsed.TotalSeconds < 30)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(10);
-                }
-            }
-            return mesaj;
-        }
-
-        static IEnumerable<Control> Tum(Control kok) => kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Tum(c)));
+        /// <summary>Runs the action, then waits for the first dialog, closes it and returns its text.</summary>
+        static string IlkMesaj(Action eylem) => Metinler(eylem, bekle: m => m.Count > 0).FirstOrDefault();
 
         [Fact]
         public void FrmFis_SunucuYokkenListeyiYuklemezVeUyarir()
@@ -89,7 +65,7 @@ namespace DalvoTix.Tests
                 using (var form = new FrmFis(klasor))
                 {
                     Assert.Equal("Fatura ve fişler yüklenemedi. Bağlantınızı kontrol edip Yenile düğmesini kullanınız.", IlkMesaj(form.Show));
-                    var durum = Tum(form).Single(c => c.Name == "HareketListeDurumu");
+                    var durum = Kontroller(form).Single(c => c.Name == "HareketListeDurumu");
                     Assert.Equal("Hareketler okunamadı. Bağlantınızı kontrol edip Yenile düğmesini kullanınız.", durum.Text);
                 }
             }

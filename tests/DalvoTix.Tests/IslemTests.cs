@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -17,6 +16,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DalvoTix.Tests.Modallar;
 
 namespace DalvoTix.Tests
 {
@@ -25,36 +25,12 @@ namespace DalvoTix.Tests
         const string Yonetici = "Bu işlem yalnızca yönetici tarafından yapılabilir. Gerekirse yeniden giriş yapınız.";
         const string ListeYok = "Liste yüklenemedi. Bağlantınızı kontrol edip yeniden deneyiniz.";
 
-        static IEnumerable<Control> Tum(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Tum(k)));
-        static T Bul<T>(Control c, string ad) where T : Control => (T)c.Controls.Find(ad, true).Single();
-
         /// <summary>
-        /// Runs the step, then pumps messages until adet dialogs have shown and bitti holds; each
-        /// OrtakMesaj dialog is recorded as "caption: text" and closed (a question answers "Hayır").
+        /// Runs the step until adet dialogs have shown and bitti holds; each dialog is recorded as
+        /// "caption: text" and closed (a question answers "Hayır").
         /// </summary>
-        static List<string> Mesajlar(Action adim, int adet = 1, Func<bool> bitti = null)
-        {
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            var mesajlar = new List<string>();
-            var zamanlayici = new System.Windows.Forms.Timer { Interval = 100 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired && !once.Contains(f)).ToList())
-                {
-                    mesajlar.Add(f.Text + ": " + string.Join("", Tum(f).OfType<RichTextBox>().Select(r => r.Text)));
-                    f.Close();
-                }
-            };
-            zamanlayici.Start();
-            try
-            {
-                adim();
-                var sure = Stopwatch.StartNew();
-                while ((mesajlar.Count < adet || (bitti != null && !bitti())) && sure.Elapsed.TotalSeconds < 40) { Application.DoEvents(); Thread.Sleep(20); }
-            }
-            finally { zamanlayici.Dispose(); }
-            return mesajlar;
-        }
+        static List<string> Mesajlar(Action adim, int adet = 1, Func<bool> bitti = null) =>
+            Yanitla(adim, bekle: m => m.Count >= adet && (bitti == null || bitti()));
 
         static List<string> MenudenAc(string oge)
         {
@@ -62,7 +38,7 @@ namespace DalvoTix.Tests
             {
                 ana.Show();
                 var once = Application.OpenForms.Cast<Form>().ToList();
-                var ribbon = Tum(ana).OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().Single();
+                var ribbon = Kontroller(ana).OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().Single();
                 var mesajlar = Mesajlar(() => ribbon.Items.Single(i => i.Name == oge).PerformClick());
                 Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired && !once.Contains(f)));
                 return mesajlar;

@@ -16,6 +16,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DalvoTix.Tests.Modallar;
 
 namespace DalvoTix.Tests
 {
@@ -23,36 +24,8 @@ namespace DalvoTix.Tests
 
     public class KartTests
     {
-        static T Bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true).Single();
-
-        static string Metin(Control c) => c is RichTextBox r ? r.Text : c.Controls.Cast<Control>().Select(Metin).FirstOrDefault(x => x != null);
-
-        /// <summary>
-        /// Runs eylem, then pumps messages until bekle holds (or 10 s pass), closing every
-        /// OrtakMesaj dialog that opens meanwhile; returns the dialogs' texts in order.
-        /// </summary>
-        static List<string> Mesajlar(Action eylem, Func<List<string>, bool> bekle = null)
-        {
-            var mesajlar = new List<string>();
-            var zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    mesajlar.Add(Metin(dialog));
-                    dialog.Close();
-                }
-            };
-            try
-            {
-                zamanlayici.Start();
-                eylem();
-                var son = DateTime.Now.AddSeconds(10);
-                while (bekle != null && !bekle(mesajlar) && DateTime.Now < son) Application.DoEvents();
-            }
-            finally { zamanlayici.Dispose(); }
-            return mesajlar;
-        }
+        /// <summary>Runs eylem until bekle holds, closing every dialog it opens; returns the dialogs' texts in order.</summary>
+        static List<string> Mesajlar(Action eylem, Func<List<string>, bool> bekle = null) => Metinler(eylem, bekle: bekle);
 
         /// <summary>Opens a list screen that ListeYuklemeTool fills; with no database it shows its own message.</summary>
         static Form ListeEkrani(Type ekran)

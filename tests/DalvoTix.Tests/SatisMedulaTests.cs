@@ -14,44 +14,17 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Xunit;
+using static DalvoTix.Tests.Modallar;
 using Timer = System.Windows.Forms.Timer;
 
 namespace DalvoTix.Tests
 {
     public class SatisMedulaTests
     {
-        static IEnumerable<Control> Tum(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tum(x)));
-
-        static T Bul<T>(Form form, string ad) where T : Control => (T)form.Controls.Find(ad, true).SingleOrDefault();
-
-        // Runs eylem as the program's message loop would, answers every OrtakMesaj dialog this
-        // thread opens with the button giving cevap, and waits (for async handlers) until bitti
-        // holds; returns the dialogs' texts in order.
-        static List<string> Mesajlar(Action eylem, DialogResult cevap = DialogResult.OK, Func<bool> bitti = null)
-        {
-            var metinler = new List<string>();
-            using (var zamanlayici = new Timer { Interval = 50 })
-            {
-                zamanlayici.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.InvokeRequired).ToList())
-                    {
-                        metinler.Add(Tum(dialog).OfType<RichTextBox>().Single().Text);
-                        var dugmeler = Tum(dialog).OfType<SimpleButton>().ToList();
-                        (dugmeler.FirstOrDefault(b => b.DialogResult == cevap) ?? dugmeler[0]).PerformClick();
-                    }
-                };
-                zamanlayici.Start();
-                eylem();
-                var son = DateTime.UtcNow.AddSeconds(60);
-                while (bitti != null && !bitti() && DateTime.UtcNow < son)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
-            }
-            return metinler;
-        }
+        // Runs eylem, answers every dialog it opens with cevap, and waits (for async handlers) until
+        // bitti holds; returns the dialogs' texts in order.
+        static List<string> Mesajlar(Action eylem, DialogResult cevap = DialogResult.OK, Func<bool> bitti = null) =>
+            Metinler(eylem, cevap, bitti == null ? null : new Func<List<string>, bool>(m => bitti()));
 
         [Fact]
         public void FrmOdemeEkrani_KalaniAsanOdemeyiReddederKasaGirisiHazirlar()
@@ -154,7 +127,7 @@ namespace DalvoTix.Tests
             using (var frm = (Form)Activator.CreateInstance(ekran))
             {
                 frm.Show();
-                Assert.All(olmayanlar.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), ad => Assert.Null(Bul<Control>(frm, ad)));
+                Assert.All(olmayanlar.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), ad => Assert.Empty(frm.Controls.Find(ad, true)));
                 foreach (var alan in alanlar.Split(';').Select(x => x.Split('=')))
                     Bul<TextEdit>(frm, alan[0]).Text = alan[1];
                 var mesaj = Bul<LabelControl>(frm, "LblMesaj");
@@ -182,7 +155,7 @@ namespace DalvoTix.Tests
 
                 Assert.Equal(baslik, frm.Text);
                 Assert.Equal(baslik, Bul<Label>(frm, "DepoListeBasligi").Text);
-                Assert.Equal(sutunBasligi, Tum(frm).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView is GridView view ? view.Columns[sutun].Caption : null);
+                Assert.Equal(sutunBasligi, Kontroller(frm).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView is GridView view ? view.Columns[sutun].Caption : null);
                 Assert.Equal(new[] { "Liste yüklenemedi. Bağlantınızı kontrol edip yeniden deneyiniz." }, metinler);
                 Assert.Equal("Yüklenemedi. Bağlantınızı kontrol edip yeniden deneyiniz.", durum.Text);
                 Assert.True(Bul<SimpleButton>(frm, "BtnGuncelle").Enabled);

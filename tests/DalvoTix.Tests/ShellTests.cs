@@ -14,37 +14,6 @@ using Xunit;
 
 namespace DalvoTix.Tests
 {
-    /// <summary>
-    /// Runs an action while answering each modal window it opens (the program's messages) with
-    /// the given result, and returns their captions and texts.
-    /// </summary>
-    internal static class Modallar
-    {
-        internal static List<string> Yanitla(Action eylem, DialogResult yanit = DialogResult.Cancel)
-        {
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            var metinler = new List<string>();
-            using (var zamanlayici = new Timer { Interval = 200 })
-            {
-                zamanlayici.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !once.Contains(f)).ToList())
-                    {
-                        metinler.Add(f.Text + ": " + string.Join(" ", Kontroller(f).OfType<RichTextBox>().Select(r => r.Text)));
-                        f.DialogResult = yanit;
-                    }
-                };
-                zamanlayici.Start();
-                eylem();
-                Application.DoEvents();
-            }
-            return metinler;
-        }
-
-        internal static IEnumerable<Control> Kontroller(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontroller(k)));
-        internal static T Bul<T>(Control c, string ad) where T : Control => (T)c.Controls.Find(ad, true).Single();
-    }
-
     public class ShellTests
     {
         const string Ulasilamayan = "Data Source=127.0.0.1,1;User ID=dalvotix;Password=deneme";
