@@ -13,6 +13,8 @@ namespace DalvoTix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => OrtakMesaj.Hata(e.Exception.Message + (DetayliHataBilgisi ? "\r\n" + e.Exception.StackTrace : ""));
             SapphireTheme.Install();
             TalmeNoAcilis.Baslat();
             using (var giris = new FrmKullaniciGiris())

@@ -73,6 +73,30 @@ namespace DalvoTix.Tests
         }
 
         [Fact]
+        public void FrmFis_ListeSatirindanAlinanFisKayitliFiseKarsiDogrulanir()
+        {
+            var kayitli = new Fis
+            {
+                Id = 7, FisKodu = "F7", FisTuru = "Satış Faturası", CariId = 3, StokId = 4, FaturaUnvan = "Ali Kaya",
+                CepTelefon = "5321234567", il = "İstanbul", ilce = "Kadıköy", Semt = "Moda", Adres = "Cad. 1",
+                VergiDairesi = "Kadıköy", VergiNo = "1234567890", BelgeNo = "B7", Tarih = new DateTime(2026, 2, 3),
+                Alacak = 0, Borc = 118m, ToplamTutar = 118m, AlisToplamTutar = 80m, Aciklama = "Peşin"
+            };
+            // The row as vw_Fisler_All lists that voucher: its columns under the view's names.
+            var satir = new FisListeSatiri();
+            foreach (var kolon in typeof(Fis).GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string)))
+                typeof(FisListeSatiri).GetProperty(kolon.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(satir, kolon.GetValue(kayitli));
+
+            // What FrmFis's Sil and Arşivle snapshot, and FisSilmeTool and ArsivTool check.
+            var fis = satir.CanliFis();
+            KayitSurumuTool.Hatirla(fis);
+            KayitSurumuTool.Dogrula(fis, kayitli);
+            var degisen = kayitli.Clone();
+            degisen.AlisToplamTutar = 85m;
+            Assert.Throws<InvalidOperationException>(() => KayitSurumuTool.Dogrula(fis, degisen));
+        }
+
+        [Fact]
         public void FrmSatisFaturasi_KdvDahilToplamlarIleHizliModeliAyniTutarlariTasir()
         {
             using (var form = new Form())

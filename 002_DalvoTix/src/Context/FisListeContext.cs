@@ -43,6 +43,16 @@ namespace DalvoTix.Tools
                        StokKodu = s.StokKodu,
                        StokAdi = s.StokAdi,
                        FaturaUnvan = n.Fis.FaturaUnvan,
+                       CariId = n.Fis.CariId,
+                       StokId = n.Fis.StokId,
+                       CepTelefon = n.Fis.CepTelefon,
+                       Il = n.Fis.Il,
+                       Ilce = n.Fis.Ilce,
+                       Semt = n.Fis.Semt,
+                       Adres = n.Fis.Adres,
+                       VergiDairesi = n.Fis.VergiDairesi,
+                       VergiNo = n.Fis.VergiNo,
+                       AlisToplamTutar = n.Fis.AlisToplamTutar,
                        BelgeNo = n.Fis.BelgeNo,
                        FaturaNo = n.FaturaNo,
                        Tarih = n.Fis.Tarih,
@@ -86,6 +96,16 @@ namespace DalvoTix.Tools
         public string StokKodu { get; set; }
         public string StokAdi { get; set; }
         public string FaturaUnvan { get; set; }
+        public int? CariId { get; set; }
+        public int? StokId { get; set; }
+        public string CepTelefon { get; set; }
+        public string Il { get; set; }
+        public string Ilce { get; set; }
+        public string Semt { get; set; }
+        public string Adres { get; set; }
+        public string VergiDairesi { get; set; }
+        public string VergiNo { get; set; }
+        public decimal? AlisToplamTutar { get; set; }
         public string BelgeNo { get; set; }
         public string FaturaNo { get; set; }
         public DateTime? Tarih { get; set; }
@@ -105,9 +125,11 @@ namespace DalvoTix.Tools
             if (ArsivKaydi) throw new InvalidOperationException("Arşiv kaydı canlı fiş olarak kullanılamaz.");
             return new Fis
             {
-                Id = Id, FisKodu = FisKodu, FisTuru = FisTuru, FaturaUnvan = FaturaUnvan, BelgeNo = BelgeNo,
+                Id = Id, FisKodu = FisKodu, FisTuru = FisTuru, CariId = CariId, StokId = StokId,
+                FaturaUnvan = FaturaUnvan, CepTelefon = CepTelefon, il = Il, ilce = Ilce, Semt = Semt,
+                Adres = Adres, VergiDairesi = VergiDairesi, VergiNo = VergiNo, BelgeNo = BelgeNo,
                 Tarih = Tarih, Alacak = Alacak, Borc = Borc, ToplamTutar = ToplamTutar,
-                FisBaglantiKodu = FisBaglantiKodu, Aciklama = Aciklama
+                AlisToplamTutar = AlisToplamTutar, FisBaglantiKodu = FisBaglantiKodu, Aciklama = Aciklama
             };
         }
     }

@@ -98,7 +98,7 @@ namespace DalvoTix.E_Fatura
                     return;
                 }
                 // Each download gets its own name, so a document still open is never overwritten.
-                string klasor = Path.Combine(Application.LocalUserAppDataPath, "Faturalar");
+                string klasor = Path.Combine(Application.StartupPath, "Faturalar");
                 Directory.CreateDirectory(klasor);
                 string yol = Path.Combine(klasor, Guid.NewGuid().ToString("N") + "." + tur.ToLowerInvariant());
                 File.WriteAllBytes(yol, icerik.DocumentFile);

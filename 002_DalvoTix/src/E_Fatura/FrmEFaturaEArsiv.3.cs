@@ -167,6 +167,10 @@ namespace DalvoTix.E_Fatura
                 model.invoiceLines = nesnelerLine.ToArray();
             }
 
+            // Public bodies get the payment terms that the preview shows.
+            if (ChkKamuKurumu.Checked)
+                model.paymentMeans = new[] { new PaymentMeans { PaymentMeansCode = GridOdemeTuru.EditValue.ToString(), InstructionNote = "-", PaymentChannelCode = string.Empty, PaymentDueDate = DateOdemeTarih.DateTime, PayeeFinancialAccount = TxtHesapNo.Text, PayeeFinancialCurrencyCode = "TRY" } };
+
             // The totals are handed over again with the grid and the VAT-excluded flag after all
             // lines are built, so this step sees the full line list.
             model = EInvoiceTutarTool.HizliHazirla(model, gridView1, ChkKdvHaric.Checked, TxtGenelToplam.Value);

@@ -392,6 +392,7 @@ namespace DalvoTix.Edm_E_Fatura
             BtnEFaturaGoruntule.Size = new System.Drawing.Size(101, 43);
             BtnEFaturaGoruntule.TabIndex = 0;
             BtnEFaturaGoruntule.Text = "E-Fatura/E-Arşiv\r\nGörüntüle";
+            BtnEFaturaGoruntule.Visible = false;
             BtnEFaturaGoruntule.Click += BtnEFaturaGoruntule_Click;
             // 
             // BtnBelgeOlustur

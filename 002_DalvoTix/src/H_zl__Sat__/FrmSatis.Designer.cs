@@ -1056,7 +1056,7 @@ namespace DalvoTix.Hızlı_Satış
             colAlisKdv.DisplayFormat.FormatString = "C2";
             colAlisKdv.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             colAlisKdv.OptionsColumn.AllowEdit = false;
-            colAlisKdv.UnboundExpression = "Round([Stok.AlisFiyati] * (1 + ToDecimal([Kdv]) / 100) - [Stok.AlisFiyati], 2)";
+            colAlisKdv.UnboundExpression = "Round([Miktar] * [Stok.AlisFiyati] * ToDecimal([Stok.AlisKdv]) / 100, 2)";
             colAlisKdv.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             colAlisKdv.FieldName = "colAlisKdv";
             colAlisKdv.MinWidth = 23;
@@ -1071,7 +1071,7 @@ namespace DalvoTix.Hızlı_Satış
             colAlisToplam.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             colAlisToplam.OptionsColumn.AllowEdit = false;
             colAlisToplam.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "colAlisToplam", "SUM={0:C2}") });
-            colAlisToplam.UnboundExpression = "Round([Miktar] * [Stok.AlisFiyati] + [colAlisKdv], 2)";
+            colAlisToplam.UnboundExpression = "Round([Miktar] * [Stok.AlisFiyati], 2) + [colAlisKdv]";
             colAlisToplam.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             colAlisToplam.FieldName = "colAlisToplam";
             colAlisToplam.MinWidth = 23;
