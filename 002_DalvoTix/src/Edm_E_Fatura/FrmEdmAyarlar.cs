@@ -18,6 +18,10 @@ namespace DalvoTix.Edm_E_Fatura
         /// </summary>
         private readonly MedContext context = new MedContext();
 
+        // Set when the shared counter could not be read at load, so the sequence fields still
+        // hold local values.
+        private bool sayacOkunamadi;
+
         public int EDMServer;
         public static string EFatura;
         public static string EArsiv;
@@ -124,6 +128,30 @@ namespace DalvoTix.Edm_E_Fatura
             // Only an administrator may save. Nothing is validated or written otherwise.
             if (!KullaniciGuvenlikTool.YoneticiKontrol())
             {
+                return;
+            }
+
+            // Values shown after a failed load are local; the shared counter is read first and
+            // shown for review instead of being overwritten.
+            if (sayacOkunamadi)
+            {
+                try
+                {
+                    var mevcut = context.EdmSeriNolar.SingleOrDefault(w => w.Id == 1);
+                    if (mevcut != null)
+                    {
+                        TxtEdmFatSeriNo.Text = mevcut.EFatura;
+                        TxtEdmEArsivSeriNo.Text = mevcut.EArsiv;
+                    }
+
+                    sayacOkunamadi = false;
+                    OrtakMesaj.Uyari("Ortak sıra numaraları yüklendi. Değerleri kontrol edip yeniden kaydediniz.", "Uyarı");
+                }
+                catch (Exception)
+                {
+                    OrtakMesaj.Uyari("Ortak sıra numaraları okunamadı. Bağlantıyı kontrol edip yeniden deneyiniz.", "Uyarı");
+                }
+
                 return;
             }
 
@@ -244,6 +272,8 @@ namespace DalvoTix.Edm_E_Fatura
             }
             catch (Exception)
             {
+                sayacOkunamadi = true;
+                OrtakMesaj.Uyari("Ortak sıra numaraları okunamadı. Gösterilen değerler yereldir.", "Uyarı");
             }
 
             try
