@@ -137,17 +137,20 @@ namespace DalvoTix
                             sut.value = {sutKodu};
                             barkod.value = {barkod};
                             menu.value = '3';
+                            return 'ok';
                         }} else {{
                             throw 'primary fields not found';
                         }}
                     }})();";
 
                             // The main script throws when any of its three fields is missing.
-                            // ExecuteScriptAsync surfaces that as an exception, which is what
-                            // moves control to the fallback.
+                            // ExecuteScriptAsync does not surface that as an exception, so the
+                            // result is checked and anything but 'ok' moves control to the fallback.
                             try
                             {
-                                await webView.CoreWebView2.ExecuteScriptAsync(jsSut);
+                                string sonuc = await webView.CoreWebView2.ExecuteScriptAsync(jsSut);
+                                if (sonuc != "\"ok\"")
+                                    throw new InvalidOperationException("primary fields not found");
                             }
                             catch
                             {
