@@ -434,8 +434,8 @@ namespace DalvoTix.Hızlı_Satış
                 }
                 pEntity2.ToplamTutar = tekParca ? txtGenelToplam.Value : txtOdenenTutar.Value;
             }
-            fisentity.Borc = tekParca ? txtGenelToplam.Value : txtOdenenTutar.Value;
-            pEntity2.Alacak = txtGenelToplam.Value;
+            fisentity.Borc = txtGenelToplam.Value;
+            pEntity2.Alacak = tekParca ? txtGenelToplam.Value : txtOdenenTutar.Value;
             pEntity2.Borc = null;
             fisentity.Alacak = null;
             KasaHareket pEntity = null;
