@@ -102,7 +102,7 @@ namespace DalvoTix.Kasa_Hareketleri
             if (sonYuzKayit) { OrtakMesaj.Uyari("Gün sonunun tamamını dışa aktarmak için Bugün’ü veya bir tarih aralığını seçin.", "Uyarı"); return false; }
             aktarimYenileniyor = true;
             // Stop the search timer so a pending keystroke reload does not race this one.
-            try { listeAramaTimer.Stop(); if (await SetupServerMode(chkArsivDahil.Checked, !sonYuzKayit && gridControl1.DataSource != null, true)) return true; if (ekranHazir && !IsDisposed && !Disposing) OrtakMesaj.Uyari("Güncel kasa hareketleri doğrulanamadı. Tarih aralığını ve bağlantıyı kontrol edip tekrar deneyin.", "Uyarı"); return false; }
+            try { listeAramaTimer.Stop(); var yenilendi = await SetupServerMode(chkArsivDahil.Checked, !sonYuzKayit && gridControl1.DataSource != null, true); if (yenilendi && !sonYuzKayit) return true; if (yenilendi) { OrtakMesaj.Uyari("Gün sonunun tamamını dışa aktarmak için Bugün’ü veya bir tarih aralığını seçin.", "Uyarı"); return false; } if (ekranHazir && !IsDisposed && !Disposing) OrtakMesaj.Uyari("Güncel kasa hareketleri doğrulanamadı. Tarih aralığını ve bağlantıyı kontrol edip tekrar deneyin.", "Uyarı"); return false; }
             finally { aktarimYenileniyor = false; }
         }
         async Task<bool> SetupServerMode(bool arsivDahil, bool tumGecmis = false, bool sessiz = false)
