@@ -8,6 +8,7 @@ using DalvoTix.Tools;
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using static DalvoTix.Tools.SettingsTool;
@@ -153,12 +154,9 @@ namespace DalvoTix.KolaySoft
                     return;
                 }
 
-                // The row index refers to the array returned by the last Listele call; the query
-                // below re-runs with the same dates and a content type of PDF, so it only matches
-                // if the service returns the same documents in the same order and the dates have
-                // not been changed since listing.
-                int sira = Convert.ToInt32(gridView1.GetFocusedRowCellValue("colRowNumber").ToString());
-
+                // The query below re-runs with the current dates and a content type of PDF, and the
+                // focused document is looked up in it by its ETTN, so it is only found if the
+                // current dates still cover it.
                 if (ChkGidenEArsiv.Checked)
                 {
                     EArchiveInvoiceWSClient client = new EArchiveInvoiceWSClient();
@@ -176,7 +174,7 @@ namespace DalvoTix.KolaySoft
 
                         // The file goes to the current working directory under the ETTN name, and
                         // an existing file with that name is overwritten.
-                        File.WriteAllBytes(ettn + ".PDF", result.documents[sira].document_content);
+                        File.WriteAllBytes(ettn + ".PDF", result.documents.First(d => d.document_uuid == ettn).document_content);
                         Process.Start(ettn + ".PDF");
                     }
                 }
@@ -193,7 +191,7 @@ namespace DalvoTix.KolaySoft
 
                         DalvoTix.QueryService.DocumentQueryResponse result = client.QueryOutboxDocumentsWithDocumentDate(DateBas.DateTime.ToString("yyyy-MM-dd"), DateBit.DateTime.ToString("yyyy-MM-dd"), "1", "ALL", "PDF", "50");
 
-                        File.WriteAllBytes(ettn + ".PDF", result.documents[sira].document_content);
+                        File.WriteAllBytes(ettn + ".PDF", result.documents.First(d => d.document_uuid == ettn).document_content);
                         Process.Start(ettn + ".PDF");
                     }
                 }
@@ -221,10 +219,8 @@ namespace DalvoTix.KolaySoft
                     return;
                 }
 
-                // Same rule as the PDF path: the index is only meaningful against a re-query with
-                // the same date range and ordering as the listed results.
-                int sira = Convert.ToInt32(gridView1.GetFocusedRowCellValue("colRowNumber").ToString());
-
+                // Same rule as the PDF path: the document is looked up by its ETTN in a re-query
+                // with the current date range.
                 if (ChkGidenEArsiv.Checked)
                 {
                     EArchiveInvoiceWSClient client = new EArchiveInvoiceWSClient();
@@ -237,7 +233,7 @@ namespace DalvoTix.KolaySoft
                         OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = requestMessage;
 
                         DalvoTix.QuaraLix.DocumentQueryResponse result = client.QueryInvoicesWithDocumentDate(DateBas.DateTime.ToString("yyyy-MM-dd"), DateBit.DateTime.ToString("yyyy-MM-dd"), "XML", "50");
-                        Tools.EFaturaXmlDosyaTool.Kaydet(this, ettn, result.documents[sira].document_content);
+                        Tools.EFaturaXmlDosyaTool.Kaydet(this, ettn, result.documents.First(d => d.document_uuid == ettn).document_content);
                     }
                 }
 
@@ -253,7 +249,7 @@ namespace DalvoTix.KolaySoft
                         OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = requestMessage;
 
                         DalvoTix.QueryService.DocumentQueryResponse result = client.QueryOutboxDocumentsWithDocumentDate(DateBas.DateTime.ToString("yyyy-MM-dd"), DateBit.DateTime.ToString("yyyy-MM-dd"), "1", "ALL", "XML", "50");
-                        Tools.EFaturaXmlDosyaTool.Kaydet(this, ettn, result.documents[sira].document_content);
+                        Tools.EFaturaXmlDosyaTool.Kaydet(this, ettn, result.documents.First(d => d.document_uuid == ettn).document_content);
                     }
                 }
             }
@@ -280,10 +276,8 @@ namespace DalvoTix.KolaySoft
                     return;
                 }
 
-                // Same rule as the PDF path: the index is only meaningful against a re-query with
-                // the same date range and ordering as the listed results.
-                int sira = Convert.ToInt32(gridView1.GetFocusedRowCellValue("colRowNumber").ToString());
-
+                // Same rule as the PDF path: the document is looked up by its ETTN in a re-query
+                // with the current date range.
                 if (ChkGidenEArsiv.Checked)
                 {
                     EArchiveInvoiceWSClient client = new EArchiveInvoiceWSClient();
@@ -297,7 +291,7 @@ namespace DalvoTix.KolaySoft
 
                         DalvoTix.QuaraLix.DocumentQueryResponse result = client.QueryInvoicesWithDocumentDate(DateBas.DateTime.ToString("yyyy-MM-dd"), DateBit.DateTime.ToString("yyyy-MM-dd"), "HTML", "50");
 
-                        File.WriteAllBytes(ettn + ".HTML", result.documents[sira].document_content);
+                        File.WriteAllBytes(ettn + ".HTML", result.documents.First(d => d.document_uuid == ettn).document_content);
                         Process.Start(ettn + ".HTML");
                     }
                 }
@@ -315,7 +309,7 @@ namespace DalvoTix.KolaySoft
 
                         DalvoTix.QueryService.DocumentQueryResponse result = client.QueryOutboxDocumentsWithDocumentDate(DateBas.DateTime.ToString("yyyy-MM-dd"), DateBit.DateTime.ToString("yyyy-MM-dd"), "1", "ALL", "HTML", "50");
 
-                        File.WriteAllBytes(ettn + ".HTML", result.documents[sira].document_content);
+                        File.WriteAllBytes(ettn + ".HTML", result.documents.First(d => d.document_uuid == ettn).document_content);
                         Process.Start(ettn + ".HTML");
                     }
                 }
@@ -408,11 +402,11 @@ namespace DalvoTix.KolaySoft
                     OrtakMesaj.Show("Listede hiçbir veri yok", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Every failure here, including a service error during cancellation, is reported
-                // with this same "no data" message and the exception text is not shown.
-                OrtakMesaj.Show("Listede hiçbir veri yok", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // with the exception text.
+                OrtakMesaj.Show(ex.Message, "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -421,8 +415,7 @@ namespace DalvoTix.KolaySoft
             if (e.Column == colRowNumber)
             {
                 // The unbound row number is the row's index in the bound documents array, not its
-                // visible position, so it stays valid after sorting or filtering and is what the
-                // PDF, XML and HTML handlers use to index result.documents.
+                // visible position, so it stays valid after sorting or filtering.
                 e.Value = e.ListSourceRowIndex;
             }
         }
