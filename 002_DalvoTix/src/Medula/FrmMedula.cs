@@ -359,11 +359,10 @@ namespace DalvoTix.Medula
         private void BtnRapor_Click(object sender, EventArgs e)
         {
             gridControl1.Visible = false;
-            // This click runs outside the try, so a missing menu button throws out of the handler
-            // instead of showing the warning below.
-            WebMedula.Document.GetElementById("form1:menuHtmlCommandExButton91_MOUSE").InvokeMember("click");
+            // This click runs inside the try, so a missing menu button shows the warning below.
             try
             {
+                WebMedula.Document.GetElementById("form1:menuHtmlCommandExButton91_MOUSE").InvokeMember("click");
 
                 var f = new FrmCariSec(false);
                 f.ShowDialog(this);
@@ -419,9 +418,9 @@ namespace DalvoTix.Medula
         private void BtnERecete_Click(object sender, EventArgs e)
         {
             gridControl1.Visible = false;
-            WebMedula.Document.GetElementById("form1:menuHtmlCommandExButton131_MOUSE").InvokeMember("click");
             try
             {
+                WebMedula.Document.GetElementById("form1:menuHtmlCommandExButton131_MOUSE").InvokeMember("click");
 
                 var f = new FrmCariSec(false);
                 f.ShowDialog(this);
@@ -775,6 +774,14 @@ namespace DalvoTix.Medula
                     {
                         txtSutKodu.Text = WebMedula.Document.GetElementById("form1:dtReceteMalzemeler:0:text49").InnerText;
                     }
+                    try
+                    {
+                        txtAdet.Text = GetReceteMalzemelerValue(new string[] { "textAdet" }, "-", false);
+                    }
+                    catch (Exception)
+                    {
+                        txtAdet.Text = string.Empty;
+                    }
                     dateMuc.Text = WebMedula.Document.GetElementById("form1:text33").InnerText;
                     txtBarkodAl.Text = WebMedula.Document.GetElementById("form1:dtUbbler:0:text40").InnerText;
                     TxtAdres.Text = gridView1.GetFocusedRowCellValue("Adres").ToString();
@@ -785,6 +792,7 @@ namespace DalvoTix.Medula
                     gonderilecekveri3 = txtTc.Text;
                     gonderilecekveri4 = TxtTelefon.Text;
                     gonderilecekveri5 = dateMuc.Text;
+                    gonderilecekveri7 = txtAdet.Text;
                     gonderilecekveri8 = txtBarkodAl.Text;
                     gonderilecekveri9 = dateMuc.Text;
                     gonderilecekveri10 = txtcarivergino.Text;
@@ -804,6 +812,8 @@ namespace DalvoTix.Medula
                     txtSutKodu.Text = WebMedula.Document.GetElementById("form1:dtReceteMalzemeler:0:text49").InnerText;
                     dateMuc.Text = WebMedula.Document.GetElementById("form1:text33").InnerText;
                     txtAdet.Text = WebMedula.Document.GetElementById("form1:dtReceteMalzemeler:0:textAdet").InnerText;
+                    TxtTelefon.Text = gridView1.GetFocusedRowCellValue("CepTelefon")?.ToString() ?? string.Empty;
+                    TxtAdres.Text = gridView1.GetFocusedRowCellValue("Adres")?.ToString() ?? string.Empty;
                     txtBarkodAl.Text = WebMedula.Document.GetElementById("form1:dtUbbler:0:text40").InnerText;
                     //Gönderilecek verileri------------
                     gonderilecekveri = txtSutKodu.Text;
@@ -812,13 +822,14 @@ namespace DalvoTix.Medula
                     // In these paths the patient's own TC goes into gonderilecekveri3, because no
                     // relative row was available.
                     gonderilecekveri3 = txtcarivergino.Text;
+                    gonderilecekveri4 = TxtTelefon.Text;
                     gonderilecekveri5 = dateMuc.Text;
                     gonderilecekveri7 = txtAdet.Text;
                     gonderilecekveri8 = txtBarkodAl.Text;
                     gonderilecekveri9 = dateMuc.Text;
                     gonderilecekveri10 = txtcarivergino.Text;
-                    // TxtAdres is not refreshed in this path, so whatever an earlier run put there
-                    // is passed on.
+                    // TxtAdres is read from the focused row in this path, and is empty when no row
+                    // matched.
                     gonderilecekveri11 = TxtAdres.Text;
                     //----------------------------------
                     FrmCik frmCik = new FrmCik();
@@ -831,13 +842,18 @@ namespace DalvoTix.Medula
                     TxtMalzeme.Text = WebMedula.Document.GetElementById("form1:dtReceteMalzemeler:0:text50").InnerText + " " + WebMedula.Document.GetElementById("form1:dtReceteMalzemeler:0:text52").InnerText;
                     txtSutKodu.Text = WebMedula.Document.GetElementById("form1:dtReceteMalzemeler:0:text49").InnerText;
                     dateMuc.Text = WebMedula.Document.GetElementById("form1:text33").InnerText;
+                    txtAdet.Text = string.Empty;
+                    TxtTelefon.Text = gridView1.GetFocusedRowCellValue("CepTelefon")?.ToString() ?? string.Empty;
+                    TxtAdres.Text = gridView1.GetFocusedRowCellValue("Adres")?.ToString() ?? string.Empty;
                     txtBarkodAl.Text = WebMedula.Document.GetElementById("form1:dtUbbler:0:text40").InnerText;
                     //Gönderilecek verileri------------
                     gonderilecekveri = txtSutKodu.Text;
                     gonderilecekveri1 = TxtMalzeme.Text;
                     gonderilecekveri2 = txtHastaYakini.Text;
                     gonderilecekveri3 = txtcarivergino.Text;
+                    gonderilecekveri4 = TxtTelefon.Text;
                     gonderilecekveri5 = dateMuc.Text;
+                    gonderilecekveri7 = txtAdet.Text;
                     gonderilecekveri8 = txtBarkodAl.Text;
                     gonderilecekveri9 = dateMuc.Text;
                     gonderilecekveri10 = txtcarivergino.Text;
