@@ -32,6 +32,8 @@ namespace DalvoTix.Tests
             using (var hesaplanan = new FrmCariHareket(Cari, rapor.Satirlar))
             {
                 Assert.Equal(1100m, hesaplanan.SonBakiye);
+                // The layout's widths are hundredths of an inch: 1069 fills A4 landscape within its margins.
+                Assert.Equal(ReportUnit.HundredthsOfAnInch, rapor.ReportUnit);
                 Assert.Equal(new[] { "F1", "T1" }, rapor.Satirlar.Select(s => s.FisKodu));
                 Assert.Equal(new[] { 0m, 400m }, rapor.Satirlar.Select(s => s.Borc));
                 var altlik = rapor.Bands.OfType<ReportFooterBand>().Single();

@@ -152,7 +152,7 @@ namespace DalvoTix.Raporlar
             Landscape = true;
             Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
             Font = new DevExpress.Drawing.DXFont("Segoe UI", 9F);
-            ReportUnit = DevExpress.XtraReports.UI.ReportUnit.TenthsOfAMillimeter;
+            ReportUnit = DevExpress.XtraReports.UI.ReportUnit.HundredthsOfAnInch;
             DisplayName = "Cari Hesap Ekstresi";
             // Without this, an empty list would print nothing. With it, the header and the "no
             // movements" message still appear.
