@@ -262,17 +262,25 @@ namespace DalvoTix.Tools
             try
             {
                 var hash = ParolaTool.Ozet(replacement);
+                var key = (name ?? "").Trim(); Tuple<int, DateTime> failure;
+                // The same failure count and window as sign-in block the name before any database access.
+                lock (sessionSync) { if (failures.TryGetValue(key, out failure) && failure.Item1 >= 5 && failure.Item2 > DateTime.UtcNow) throw new InvalidOperationException("Mevcut parola doğrulanamadı."); }
                 using (var c = factory())
                 using (var transaction = c.Database.BeginTransaction(IsolationLevel.Serializable))
                 {
                     KullaniciYazmaKilidi(c);
                     var matches = c.Kullanicilar.Where(candidate => candidate.KullaniciAdi == name).Take(2).ToList(); var u = matches.Count == 1 ? matches[0] : null;
-                    if (u == null || Rol(u) == Pasif || !ParolaTool.Dogrula(u.Parola, current)) throw new InvalidOperationException("Mevcut parola doğrulanamadı.");
+                    if (u == null || Rol(u) == Pasif || !ParolaTool.Dogrula(u.Parola, current))
+                    {
+                        lock (sessionSync) { var now = DateTime.UtcNow; failures.TryGetValue(key, out failure); failures[key] = Tuple.Create(failure != null && failure.Item2 > now ? failure.Item1 + 1 : 1, now.AddMinutes(1)); }
+                        throw new InvalidOperationException("Mevcut parola doğrulanamadı.");
+                    }
                     c.KimlikDogrulanmisParolaIslemi = true;
                     u.Parola = hash; u.Cevap = null; u.HatirlatmaSorusu = null;
                     c.SaveChanges(); transaction.Commit();
                     // Changing your own password ends your session, because the stored hash no
                     // longer matches the one held at sign-in.
+                    lock (sessionSync) failures.Remove(key);
                     if (u.Id == sessionId) Cikis();
                     return true;
                 }
