@@ -82,10 +82,10 @@ namespace DalvoTix.Tools
                 // 9 haneli formatta döndür
                 return belgeNo.ToString().PadLeft(9, '0');
             }
-            catch (System.Exception)
+            catch (System.InvalidOperationException)
             {
-                // Any exception, including no rows, non-numeric text or int overflow, falls back
-                // to the first number.
+                // Only an empty table falls back to the first number; other errors propagate.
+                if (context.Fisler.Any()) throw;
                 return "000000001";
             }
         }
