@@ -50,7 +50,7 @@ namespace DalvoTix.Tools
             using (var connection = new SqlConnection(builder.ConnectionString))
             {
                 connection.Open();
-                Execute(connection, "BACKUP DATABASE " + database + " TO DISK=@path WITH COPY_ONLY, CHECKSUM, NOINIT", path);
+                Execute(connection, "BACKUP DATABASE " + database + " TO DISK=@path WITH COPY_ONLY, CHECKSUM, INIT", path);
                 Execute(connection, "RESTORE VERIFYONLY FROM DISK=@path WITH CHECKSUM", path);
             }
         }
