@@ -9,7 +9,10 @@ using System.ServiceModel.Configuration;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using Xunit;
+using static DalvoTix.Tests.Modallar;
 
 namespace DalvoTix.Tests
 {
@@ -157,6 +160,21 @@ namespace DalvoTix.Tests
                 Assert.Equal(3, cevap.Value.TotalPages);
                 Assert.Equal("Tedarikçi Ltd.", cevap.Value.Items.Single().TargetTitle);
                 Assert.Equal(new DateTime(2026, 1, 2), cevap.Value.Items.Single().ExecutionDate);
+            }
+        }
+        [Fact]
+        public void UyumSoft_GelenVeGidenBelgeAlinamazsaUyarir()
+        {
+            // A listed invoice whose PDF and XML neither the inbox nor the outbox call can fetch:
+            // the screen warns and stays open.
+            using (var form = new UyumSoft.FrmUyumEFatListele())
+            {
+                form.Show();
+                Bul<GridControl>(form, "gridControl1").DataSource = new[] { new UyumSoft.InboxInvoiceListItem { InvoiceId = "UYM2026000000001", DocumentId = "5f1c2d8e-0000-4000-8000-000000000001", TargetTitle = "Tedarikçi Ltd." } };
+                Assert.Equal("5f1c2d8e-0000-4000-8000-000000000001", Bul<TextEdit>(form, "TxtEttn").Text);
+                foreach (var dugme in new[] { "BtnPdf", "BtnXml" })
+                    Assert.Equal(new[] { "UyumSoft işlemi tamamlanamadı. Bağlantı ve hesap ayarlarını kontrol ediniz." }, Metinler(Bul<SimpleButton>(form, dugme).PerformClick));
+                Assert.False(form.IsDisposed);
             }
         }
     }

@@ -143,23 +143,29 @@ namespace DalvoTix.UyumSoft
             catch (Exception)
             {
                 // Gelen faturada pdf yoksa gönderilen faturalarla yapıyor.
-
-                var Sonuc = new IntegrationClient { ClientCredentials = { UserName = { UserName = username, Password = password } } }.GetOutboxInvoicePdf(TxtEttn.Text);
-
-
-                if (Sonuc.IsSucceded)
+                try
                 {
-                    Directory.CreateDirectory(Application.StartupPath + "\\Faturalar");
-                    //Dosyayı sisteme kaydediyoruz.
-                    FileStream Dosya2 = File.Create(Application.StartupPath + "\\Faturalar\\" + TxtEttn.Text + ".PDF");
-                    Dosya2.Write(Sonuc.Value.Data, 0, Sonuc.Value.Data.Length);
-                    Dosya2.Close();
-                    //Dosyayı okutuyoruz.
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\Faturalar\\" + TxtEttn.Text + ".PDF");
+                    var Sonuc = new IntegrationClient { ClientCredentials = { UserName = { UserName = username, Password = password } } }.GetOutboxInvoicePdf(TxtEttn.Text);
+
+
+                    if (Sonuc.IsSucceded)
+                    {
+                        Directory.CreateDirectory(Application.StartupPath + "\\Faturalar");
+                        //Dosyayı sisteme kaydediyoruz.
+                        FileStream Dosya2 = File.Create(Application.StartupPath + "\\Faturalar\\" + TxtEttn.Text + ".PDF");
+                        Dosya2.Write(Sonuc.Value.Data, 0, Sonuc.Value.Data.Length);
+                        Dosya2.Close();
+                        //Dosyayı okutuyoruz.
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\Faturalar\\" + TxtEttn.Text + ".PDF");
+                    }
+                    else
+                    {
+                        OrtakMesaj.Show(Sonuc.Message, "Medikal Otomasyon Ultimate");
+                    }
                 }
-                else
+                catch (Exception)
                 {
-                    OrtakMesaj.Show(Sonuc.Message, "Medikal Otomasyon Ultimate");
+                    OrtakMesaj.Uyari("UyumSoft işlemi tamamlanamadı. Bağlantı ve hesap ayarlarını kontrol ediniz.", "Uyarı");
                 }
             }
         }
@@ -190,15 +196,22 @@ namespace DalvoTix.UyumSoft
             catch (Exception)
             {
                 // Gelen faturada veri yoksa gönderilen faturalarla yapıyor.
-                var Sonuc = new IntegrationClient { ClientCredentials = { UserName = { UserName = username, Password = password } } }.GetOutboxInvoiceData(TxtEttn.Text);
+                try
+                {
+                    var Sonuc = new IntegrationClient { ClientCredentials = { UserName = { UserName = username, Password = password } } }.GetOutboxInvoiceData(TxtEttn.Text);
 
-                if (Sonuc.IsSucceded)
-                {
-                    EFaturaXmlDosyaTool.Kaydet(this, TxtEttn.Text, Sonuc.Value.Data);
+                    if (Sonuc.IsSucceded)
+                    {
+                        EFaturaXmlDosyaTool.Kaydet(this, TxtEttn.Text, Sonuc.Value.Data);
+                    }
+                    else
+                    {
+                        OrtakMesaj.Show(Sonuc.Message, "Medikal Otomasyon Ultimate");
+                    }
                 }
-                else
+                catch (Exception)
                 {
-                    OrtakMesaj.Show(Sonuc.Message, "Medikal Otomasyon Ultimate");
+                    OrtakMesaj.Uyari("UyumSoft işlemi tamamlanamadı. Bağlantı ve hesap ayarlarını kontrol ediniz.", "Uyarı");
                 }
             }
         }
