@@ -1967,7 +1967,7 @@ namespace DalvoTix.E_Fatura
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Medikal Otomasyon - E-Fatura / E-Arşiv";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            Load += FrmBorcGiris_Load;
+            Load += FrmEFaturaEArsiv_Load;
             ((System.ComponentModel.ISupportInitialize)GrupMenu).EndInit();
             GrupMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)TxtGenelToplam.Properties).EndInit();

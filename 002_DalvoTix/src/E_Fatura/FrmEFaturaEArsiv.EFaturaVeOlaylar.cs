@@ -285,7 +285,7 @@ namespace DalvoTix.E_Fatura
         }
         #endregion
         #region Form Load
-        private void FrmBorcGiris_Load(object sender, EventArgs e)
+        private void FrmEFaturaEArsiv_Load(object sender, EventArgs e)
         {
             // Values already set before load are kept. Only empty fields get a new slip code or
             // document number.

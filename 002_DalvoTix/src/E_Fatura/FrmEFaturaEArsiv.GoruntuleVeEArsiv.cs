@@ -307,16 +307,16 @@ namespace DalvoTix.E_Fatura {
         /// </summary>
         private void EArsivGonder(int AppType, string faturano) {
             DalvoTix.HizliService.InvoiceModel hizliModelEarsiv = this.HizliModel_EArsivGonder(AppType);
-            DalvoTix.HizliService.HizliServiceClient asd = new DalvoTix.HizliService.HizliServiceClient();
+            DalvoTix.HizliService.HizliServiceClient client = new DalvoTix.HizliService.HizliServiceClient();
             // The lookup and the send both run inside the authorized scope. The scope is disposed
             // before the client is closed.
-            using (DalvoTix.Tools.HizliApiManager.CreateAuthorizedScope(asd)) {
+            using (DalvoTix.Tools.HizliApiManager.CreateAuthorizedScope(client)) {
                 System.Collections.Generic.List<DalvoTix.HizliService.InputInvoiceModel> list = new System.Collections.Generic.List<DalvoTix.HizliService.InputInvoiceModel>();
                 DalvoTix.HizliService.GibUserList gibUserList = null;
                 if (AppType != 3) {
                     // The recipient is looked up by the buyer's identification number taken from
                     // the built model.
-                    gibUserList = asd.GetGibUserList(1, "PK", hizliModelEarsiv.customer.IdentificationID);
+                    gibUserList = client.GetGibUserList(1, "PK", hizliModelEarsiv.customer.IdentificationID);
                     bool isSucceeded = gibUserList.IsSucceeded;
                 }
                 // Draft and preview flags are all false, so this request sends the invoice
@@ -335,7 +335,7 @@ namespace DalvoTix.E_Fatura {
                 // Confirmation is asked only after the model is built and the recipient lookup has
                 // run. Answering No sends nothing, but those steps have already happened.
                 if (DalvoTix.Tools.OrtakMesaj.Show(this.TxtEArsivNo.Text + " Nolu E-Arşiv Faturanız Direk Gönderilecektir Emin Misiniz?", "Uyarı", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.None) == System.Windows.Forms.DialogResult.Yes) {
-                    DalvoTix.HizliService.OutputInvoiceModel[] outputInvoiceModel = asd.SendInvoiceModel(list.ToArray());
+                    DalvoTix.HizliService.OutputInvoiceModel[] outputInvoiceModel = client.SendInvoiceModel(list.ToArray());
                     // The reply is checked before its message is shown. Only the first output's
                     // message is displayed, which matches the single invoice placed in the list.
                     DalvoTix.Tools.DisServisSonucTool.HizliDogrula(outputInvoiceModel, false);
@@ -343,7 +343,7 @@ namespace DalvoTix.E_Fatura {
                 }
             }
             // The client is closed only after the scope has ended.
-            asd.Close();
+            client.Close();
         }
     }
 }

@@ -1899,7 +1899,7 @@ namespace DalvoTix.Edm_E_Fatura
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Medikal Otomasyon - EDM E-Fatura / E-Arşiv";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            Load += FrmBorcGiris_Load;
+            Load += FrmEdmEFaturaEArsiv_Load;
             ((System.ComponentModel.ISupportInitialize)GrupMenu).EndInit();
             GrupMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)TxtGenelToplam.Properties).EndInit();

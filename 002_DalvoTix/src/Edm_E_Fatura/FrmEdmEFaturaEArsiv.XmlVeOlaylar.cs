@@ -368,7 +368,7 @@ namespace DalvoTix.Edm_E_Fatura
             TxtFisKodu.Text = FisKoduTool.YeniKod();
         }
 
-        private void FrmBorcGiris_Load(object sender, EventArgs e)
+        private void FrmEdmEFaturaEArsiv_Load(object sender, EventArgs e)
         {
             if (TxtFisKodu.Text == string.Empty)
             {

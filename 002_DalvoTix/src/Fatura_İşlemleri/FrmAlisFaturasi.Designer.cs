@@ -1570,7 +1570,7 @@ namespace DalvoTix.Fatura_İşlemleri
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Medikal Otomasyon - Alış Faturası Fişler ve Faturalar";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            Load += FrmBorcGiris_Load;
+            Load += FrmAlisFaturasi_Load;
             ((System.ComponentModel.ISupportInitialize)GrupMenu).EndInit();
             GrupMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)TxtGenelToplam.Properties).EndInit();

@@ -237,7 +237,7 @@ namespace DalvoTix.Fatura_İşlemleri
             }
         }
 
-        private void FrmBorcGiris_Load(object sender, EventArgs e)
+        private void FrmAlisFaturasi_Load(object sender, EventArgs e)
         {
             gridControl1.ContextMenuStrip = contextMenuStrip1;
 

@@ -2261,7 +2261,7 @@ namespace DalvoTix.Fatura_İşlemleri
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Medikal Otomasyon - Toptan Satış Faturası Fişler ve Faturalar";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            Load += FrmBorcGiris_Load;
+            Load += FrmToptanSatisFaturasi_Load;
             ((System.ComponentModel.ISupportInitialize)GrupMenu).EndInit();
             GrupMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)TxtGenelToplam.Properties).EndInit();

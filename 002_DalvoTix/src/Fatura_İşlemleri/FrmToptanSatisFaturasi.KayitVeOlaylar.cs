@@ -209,7 +209,7 @@ namespace DalvoTix.Fatura_İşlemleri
             }
         }
 
-        private void FrmBorcGiris_Load(object sender, EventArgs e)
+        private void FrmToptanSatisFaturasi_Load(object sender, EventArgs e)
         {
             gridControl1.ContextMenuStrip = contextMenuStrip1;
             if (fisentity.Id > 0)

@@ -308,7 +308,7 @@ namespace DalvoTix.Hızlı_Satış
         /// <summary>
         /// Every failed check is collected into one message, and intHata counts the failures.
         /// </summary>
-        private void FisiKaydet1()
+        private void AcikHesapBorclanmaKaydet()
         {
             if (fisKaydedildi)
             {

@@ -23,7 +23,7 @@ namespace DalvoTix.Hızlı_Satış
 {
     public partial class FrmSatis : DevExpress.XtraEditors.XtraForm
     {
-        private void FisiKaydet2()
+        private void AcikHesapKapatKaydet()
         {
             if (fisKaydedildi)
             {
@@ -381,7 +381,7 @@ namespace DalvoTix.Hızlı_Satış
         private void AcikHesapKapat_Click(object sender, EventArgs e)
         {
             odemeTuruId = -1;
-            FisiKaydet2();
+            AcikHesapKapatKaydet();
         }
 
         private void AcikHesapBorclanma_Click(object sender, EventArgs e)
@@ -389,7 +389,7 @@ namespace DalvoTix.Hızlı_Satış
             // The whole general total is charged to the open account.
             AcikHesapBorclanma.Value = txtGenelToplam.Value;
             odemeTuruId = -1;
-            FisiKaydet1();
+            AcikHesapBorclanmaKaydet();
         }
 
         private void txtBarkod_KeyDown(object sender, KeyEventArgs e)
