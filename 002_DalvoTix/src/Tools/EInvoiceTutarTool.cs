@@ -24,8 +24,9 @@ namespace DalvoTix.Tools
     public static class EInvoiceTutarTool
     {
         /// <summary>
-        /// Reads every grid row in data-source order. A pending cell edit must be committed first,
-        /// or the last typed value would be missed.
+        /// Reads every grid row in the order shown, which is the order in which the screens build
+        /// the e-invoice lines. A pending cell edit must be committed first, or the last typed
+        /// value would be missed.
         /// </summary>
         public static StokHareket[] Satirlar(GridView view)
         {
