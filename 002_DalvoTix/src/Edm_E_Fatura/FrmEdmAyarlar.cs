@@ -137,13 +137,7 @@ namespace DalvoTix.Edm_E_Fatura
             {
                 try
                 {
-                    var mevcut = context.EdmSeriNolar.SingleOrDefault(w => w.Id == 1);
-                    if (mevcut != null)
-                    {
-                        TxtEdmFatSeriNo.Text = mevcut.EFatura;
-                        TxtEdmEArsivSeriNo.Text = mevcut.EArsiv;
-                    }
-
+                    OrtakSayaciGoster();
                     sayacOkunamadi = false;
                     OrtakMesaj.Uyari("Ortak sıra numaraları yüklendi. Değerleri kontrol edip yeniden kaydediniz.", "Uyarı");
                 }
@@ -254,6 +248,22 @@ namespace DalvoTix.Edm_E_Fatura
             Close();
         }
 
+        /// <summary>
+        /// Shows the shared counter's sequence numbers; false when its row is missing.
+        /// </summary>
+        private bool OrtakSayaciGoster()
+        {
+            var sayac = context.EdmSeriNolar.SingleOrDefault(w => w.Id == 1);
+            if (sayac == null)
+            {
+                return false;
+            }
+
+            TxtEdmFatSeriNo.Text = sayac.EFatura;
+            TxtEdmEArsivSeriNo.Text = sayac.EArsiv;
+            return true;
+        }
+
         private void FrmEdmAyarlar_Load(object sender, EventArgs e)
         {
             try
@@ -261,14 +271,10 @@ namespace DalvoTix.Edm_E_Fatura
                 // This overwrites the sequence numbers the constructor read from local settings
                 // with the shared database counter. If the row is missing or the query fails, the
                 // local values stay on screen.
-                var sayac = context.EdmSeriNolar.SingleOrDefault(w => w.Id == 1);
-                if (sayac == null)
+                if (!OrtakSayaciGoster())
                 {
                     return;
                 }
-
-                TxtEdmFatSeriNo.Text = sayac.EFatura;
-                TxtEdmEArsivSeriNo.Text = sayac.EArsiv;
             }
             catch (Exception)
             {

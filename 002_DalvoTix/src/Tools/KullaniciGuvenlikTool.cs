@@ -58,6 +58,21 @@ namespace DalvoTix.Tools
             return string.Equals(user.KullaniciAdi, Yonetici, StringComparison.OrdinalIgnoreCase) ? Yonetici : Personel;
         }
 
+        private static bool Engelli(Tuple<int, DateTime> failure)
+        {
+            return failure.Item1 >= 5 && failure.Item2 > DateTime.UtcNow;
+        }
+
+        /// <summary>
+        /// Failures inside the current one-minute window add to the count; otherwise it restarts
+        /// at 1. Each failure pushes the window to one minute from now.
+        /// </summary>
+        private static Tuple<int, DateTime> SonrakiHata(Tuple<int, DateTime> failure)
+        {
+            var now = DateTime.UtcNow;
+            return Tuple.Create(failure != null && failure.Item2 > now ? failure.Item1 + 1 : 1, now.AddMinutes(1));
+        }
+
         public static bool Giris(string name, string password, Func<MedContext> factory = null)
         {
             long sessionGenerationBefore; string settingsOpened; Tuple<int, DateTime> failure;
@@ -76,7 +91,7 @@ namespace DalvoTix.Tools
             {
                 // Five failures whose window has not yet ended block the name with no database
                 // access until the window passes.
-                if (failures.TryGetValue(name, out failure) && failure.Item1 >= 5 && failure.Item2 > DateTime.UtcNow) return false;
+                if (failures.TryGetValue(name, out failure) && Engelli(failure)) return false;
             }
             using (var c = factory())
             using (var transaction = c.Database.BeginTransaction(IsolationLevel.Serializable))
@@ -88,9 +103,7 @@ namespace DalvoTix.Tools
                 if (u == null || Rol(u) == Pasif || !ParolaTool.Dogrula(u.Parola, password))
                 {
                     // A failure is recorded only if no other sign-in or sign-out ran meanwhile.
-                    // Failures inside the current one-minute window add to the count; otherwise it
-                    // restarts at 1. Each failure pushes the window to one minute from now.
-                    lock (sessionSync) { var now = DateTime.UtcNow; if (sessionGenerationBefore == OturumSurumu) failures[name] = Tuple.Create(failure != null && failure.Item2 > now ? failure.Item1 + 1 : 1, now.AddMinutes(1)); }
+                    lock (sessionSync) { if (sessionGenerationBefore == OturumSurumu) failures[name] = SonrakiHata(failure); }
                     return false;
                 }
                 // A stored password that is not yet a hash is rewritten as a hash after it has
@@ -264,7 +277,7 @@ namespace DalvoTix.Tools
                 var hash = ParolaTool.Ozet(replacement);
                 var key = (name ?? "").Trim(); Tuple<int, DateTime> failure;
                 // The same failure count and window as sign-in block the name before any database access.
-                lock (sessionSync) { if (failures.TryGetValue(key, out failure) && failure.Item1 >= 5 && failure.Item2 > DateTime.UtcNow) throw new InvalidOperationException("Mevcut parola doğrulanamadı."); }
+                lock (sessionSync) { if (failures.TryGetValue(key, out failure) && Engelli(failure)) throw new InvalidOperationException("Mevcut parola doğrulanamadı."); }
                 using (var c = factory())
                 using (var transaction = c.Database.BeginTransaction(IsolationLevel.Serializable))
                 {
@@ -272,7 +285,7 @@ namespace DalvoTix.Tools
                     var matches = c.Kullanicilar.Where(candidate => candidate.KullaniciAdi == name).Take(2).ToList(); var u = matches.Count == 1 ? matches[0] : null;
                     if (u == null || Rol(u) == Pasif || !ParolaTool.Dogrula(u.Parola, current))
                     {
-                        lock (sessionSync) { var now = DateTime.UtcNow; failures.TryGetValue(key, out failure); failures[key] = Tuple.Create(failure != null && failure.Item2 > now ? failure.Item1 + 1 : 1, now.AddMinutes(1)); }
+                        lock (sessionSync) { failures.TryGetValue(key, out failure); failures[key] = SonrakiHata(failure); }
                         throw new InvalidOperationException("Mevcut parola doğrulanamadı.");
                     }
                     c.KimlikDogrulanmisParolaIslemi = true;
